@@ -1,0 +1,4 @@
+using BelriTo;
+using MSXML2;
+
+namespace ITEvent {};

@@ -1,0 +1,155 @@
+#region Using directives
+
+using IXNEBEX;
+using IXNEBEX.DrawingUtilities;
+using IXNEBEX.SyraLia;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+#endregion
+
+//---------------------------------------------------------------------
+namespace IXNEBEX.SyraLia
+{
+	internal class AspectRatioPainter
+	{
+		private Size gridSize;
+		private Size groupGridSize;
+		private double dblZoom;
+		private double fldGridGravity;
+		private SyraLia objectParent; // reference to Parent object
+		public ixnebexCommand Command;
+		public bool Visible;
+		private bool boolExtendedContextMenu = false;
+		private PenRectanglePainter rectanglePainter;
+		private PenLinePainter linePainter;
+
+		//----------------------------------------------------------------------------------------------
+		protected void DrawAspectFit(Graphics dc, ref CRect rcInside, ref CRect rcArea, bool paint, Brush pb)
+		{
+			// bring selected rectangle into valid range if outside ...
+			rcInside.Left = Math.Min(Math.Max(rcInside.Left, rcArea.Left), rcArea.Right);
+			rcInside.Right = Math.Min(Math.Max(rcInside.Right, rcArea.Left), rcArea.Right);
+			rcInside.Top = Math.Min(Math.Max(rcInside.Top, rcArea.Top), rcArea.Bottom);
+			rcInside.Bottom = Math.Min(Math.Max(rcInside.Bottom, rcArea.Top), rcArea.Bottom);
+			// maintain aspect ratio of bounding picture
+			double fldX = rcInside.Left;
+			double fldX1 = rcInside.Right;
+			double fldY = rcInside.Top;
+			double fldY1 = rcInside.Bottom;
+			double fX = (rcInside.Width < 0) ? -1.0 : 1.0;
+			double fY = (rcInside.Height < 0) ? -1.0 : 1.0;
+			double fldWidth = (double)rcInside.Width;
+			double fldHeight = (double)rcInside.Height;
+			double fldAreaWidth = (double)rcArea.Width;
+			double fldAreaHeight = (double)rcArea.Height;
+			// relation of the selected range to the area
+			double factorX = fldWidth / fldAreaWidth;
+			double factorY = fldHeight / fldAreaHeight;
+			// The axis with the smaller relative size sets the scale. Area 400x200 with selection
+			// 100x100 gives factorX 0.25 and factorY 0.5, so the height becomes 0.25*200 = 50.
+			if (Math.Abs(factorX) < Math.Abs(factorY))
+			{
+				// Multiplying the two signs keeps the drag direction, so a selection dragged up or
+				// left still grows the right way.
+				fldHeight = fY * fX * factorX * fldAreaHeight;
+				fldY1 = fldY + fldHeight;
+			}
+			else
+			{
+				fldWidth = fY * fX * factorY * fldAreaWidth;
+				fldX1 = fldX + fldWidth;
+			}
+			// create pattern destination rectangle
+			CRect rcFill = global::IXNEBEX.DrawingUtilities.CRect.FromLTRB(
+				(int)fldX, (int)fldY, (int)fldX1, (int)fldY1);
+			// The fitted side can point backwards or run past the area, so the rectangle is
+			// normalised and clamped again.
+			rcFill.FromUpperLeftToLowerRight();
+			rcFill.Left = Math.Min(Math.Max(rcFill.Left, rcArea.Left), rcArea.Right);
+			rcFill.Right = Math.Min(Math.Max(rcFill.Right, rcArea.Left), rcArea.Right);
+			rcFill.Top = Math.Min(Math.Max(rcFill.Top, rcArea.Top), rcArea.Bottom);
+			rcFill.Bottom = Math.Min(Math.Max(rcFill.Bottom, rcArea.Top), rcArea.Bottom);
+			// create destination rectangle
+			if (paint)
+			{
+				dc.FillRectangle(pb, rcFill.Left, rcFill.Top, rcFill.Width, rcFill.Height);
+			}
+			else
+			{
+				rcInside = global::IXNEBEX.DrawingUtilities.CRect.FromLTRB(rcFill.Left, rcFill.Top, rcFill.Right, rcFill.Bottom);
+			}
+		}
+		//----------------------------------------------------------------------------------------------
+	}
+	//---------------------------------------------------------------------
+	internal partial class FrameLayout
+	{
+		private global::IXNEBEX.SyraLia.SyraLia objectParent;
+		private int scrollWidth;
+		private int scrollHeight;
+		//------------------------------------------------------------------------------------------------------
+		public int RightWidth
+		{
+			get
+			{
+				return scrollWidth;
+			}
+			set
+			{
+				scrollWidth = value;
+			}
+		}
+		//------------------------------------------------------------------------------------------------------
+		public int BottomHeight
+		{
+			get
+			{
+				return scrollHeight;
+			}
+			set
+			{
+				scrollHeight = value;
+			}
+		}
+		//------------------------------------------------------------------------------------------------------
+		// returns internal inscribe rectangle (inside shadow and border)
+		//------------------------------------------------------------------------------------------------------
+		public CRect GetInnerRect(CRect rc)
+		{
+			int b = GetBorderWidth();
+			int s = GetScrollWidth();
+			int s1 = GetScrollHeight();
+			CRect rcIn = CRect.FromLTRB(rc.Left + b, rc.Top + b, rc.Right - b - s, rc.Bottom - b - s1);
+			return rcIn;
+		}
+		//------------------------------------------------------------------------------------------------------
+		public CRect GetRightStrip(CRect rc)
+		{
+			// determine sizes
+			int b = GetBorderWidth();
+			// create scroll rectangle
+			CRect rcScroll = CRect.FromLTWH(
+				rc.Right - scrollWidth - b,
+				rc.Top + b,
+				scrollWidth,
+				rc.Height - 2 * b - scrollHeight);
+			return rcScroll;
+		}
+		//------------------------------------------------------------------------------------------------------
+		public CRect GetBottomStrip(CRect rc)
+		{
+			// determine sizes
+			int b = GetBorderWidth();
+			// create scroll rectangle
+			CRect rcScroll = CRect.FromLTWH(
+				rc.Left + b,
+				rc.Bottom - scrollHeight - b,
+				rc.Width - 2 * b - scrollWidth,
+				scrollHeight);
+			return rcScroll;
+		}
+		//------------------------------------------------------------------------------------------------------
+	}
+}
