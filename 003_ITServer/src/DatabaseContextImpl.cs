@@ -37,6 +37,9 @@ namespace ITServer
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(1610809349)]
         public virtual extern string Download([In, MarshalAs(UnmanagedType.BStr)] string sFilePath);
+        public virtual extern event __FileDownloader_DownloadStartedEventHandler DownloadStarted;
+        public virtual extern event __FileDownloader_DownloadProgressEventHandler DownloadProgress;
+        public virtual extern event __FileDownloader_DownloadCompleteEventHandler DownloadComplete;
     }
 
     /// <summary>
@@ -56,6 +59,9 @@ namespace ITServer
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Scripting.Dictionary Execute([MarshalAs(UnmanagedType.BStr), In] string sMethodName, [In, MarshalAs(UnmanagedType.Interface)] Scripting.Dictionary @params);
+        public virtual extern event __FileUploader_UploadStartedEventHandler UploadStarted;
+        public virtual extern event __FileUploader_UploadProgressEventHandler UploadProgress;
+        public virtual extern event __FileUploader_UploadCompleteEventHandler UploadComplete;
     }
 
     [ComImport, Guid("D321FF92-7EDE-4211-85DB-76DA45F36FF2"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]

@@ -466,7 +466,7 @@ namespace ITServer
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			// Cleanup runs in the call above, and SuppressFinalize then keeps the finalizer from
 			// running it a second time.
 			GC.SuppressFinalize(this);
@@ -889,7 +889,7 @@ namespace ITServer
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -29,6 +29,10 @@ namespace ITServer
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itFieldContactPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itFieldContactPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itFieldContactPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itFieldContactPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -52,6 +56,10 @@ namespace ITServer
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000b)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itIncidentPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itIncidentPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itIncidentPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itIncidentPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -67,6 +75,10 @@ namespace ITServer
         public virtual extern void Delete([In] int lK9No, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itK9Persist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itK9Persist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itK9Persist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itK9Persist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -100,6 +112,13 @@ namespace ITServer
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)]
         public virtual extern void Merge([In] int lTargetNo, [In] int lOtherNo);
+        public virtual extern event __itMIBusinessPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIBusinessPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMIBusinessPersist_MergeCompletedEventHandler MergeCompleted;
+        public virtual extern event __itMIBusinessPersist_MergeFailedEventHandler MergeFailed;
+        public virtual extern event __itMIBusinessPersist_MergeTaskCompletedEventHandler MergeTaskCompleted;
+        public virtual extern event __itMIBusinessPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIBusinessPersist_SaveFailedEventHandler SaveFailed;
     }
 
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("ITServer.__itMILocationPersist\0\0"), Guid("5CD4E808-276F-48A8-873F-20F6B6188910"), TypeLibType((short) 2)]
@@ -130,6 +149,10 @@ namespace ITServer
         public virtual extern MSXML2.IXMLDOMDocument3 FetchUniqueStreets();
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)]
         public virtual extern MSXML2.IXMLDOMDocument3 FetchUniqueDescriptions();
+        public virtual extern event __itMILocationPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMILocationPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMILocationPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMILocationPersist_SaveFailedEventHandler SaveFailed;
     }
 
     [ComImport, ClassInterface((short) 0), ComSourceInterfaces("ITServer.__itMIPersonPersist\0\0"), Guid("31444314-84FD-49B6-913A-3D201A2B546E"), TypeLibType((short) 2)]
@@ -157,6 +180,13 @@ namespace ITServer
         /// </summary>
         [DispId(0x60030009), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Merge([In] int lTargetNo, [In] int lOtherNo, [In] bool bIsAdult);
+        public virtual extern event __itMIPersonPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIPersonPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMIPersonPersist_MergeCompletedEventHandler MergeCompleted;
+        public virtual extern event __itMIPersonPersist_MergeFailedEventHandler MergeFailed;
+        public virtual extern event __itMIPersonPersist_MergeTaskCompletedEventHandler MergeTaskCompleted;
+        public virtual extern event __itMIPersonPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIPersonPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -174,6 +204,10 @@ namespace ITServer
         public virtual extern void Delete([In] int lPropertyNo, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
         [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itMIPropertyPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIPropertyPersist_SaveFailedEventHandler SaveFailed;
+        public virtual extern event __itMIPropertyPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIPropertyPersist_DeleteFailedEventHandler DeleteFailed;
     }
 
     /// <summary>
@@ -190,5 +224,9 @@ namespace ITServer
         public virtual extern void Delete([In] int lVehicleNo, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
         [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [In, MarshalAs(UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itMIVehiclePersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIVehiclePersist_SaveFailedEventHandler SaveFailed;
+        public virtual extern event __itMIVehiclePersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIVehiclePersist_DeleteFailedEventHandler DeleteFailed;
     }
 }

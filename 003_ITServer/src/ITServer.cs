@@ -251,12 +251,11 @@ namespace ITServer
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize keeps the garbage collector from calling
-        /// it a second time.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -720,7 +719,7 @@ namespace ITServer
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -743,12 +742,12 @@ namespace ITServer
         public ITServer.__itAccidentPersist_SaveCompletedEventHandler m_SaveCompletedDelegate;
         public ITServer.__itAccidentPersist_SaveFailedEventHandler m_SaveFailedDelegate;
         public int m_dwCookie;
-        public void CarrierSaveCompleted()
+        public void CarrierSaveCompleted(object pAccident)
         {
             // With no delegate set for this event, the callback returns without doing anything.
             if (m_CarrierSaveCompletedDelegate != null)
             {
-                m_CarrierSaveCompletedDelegate();
+                m_CarrierSaveCompletedDelegate(pAccident);
             }
         }
         public void CarrierSaveFailed(object error)

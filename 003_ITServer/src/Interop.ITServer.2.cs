@@ -326,11 +326,10 @@ namespace ITServer {
         }
         
         /// <summary>
-        /// Calls Finalize directly, then suppresses the finalizer so the garbage collector does not
-        /// run it a second time.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -699,10 +698,10 @@ namespace ITServer {
         }
         
         /// <summary>
-        /// Calls Finalize directly, then suppresses the finalizer so it does not run again.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1004,14 +1003,15 @@ namespace ITServer {
         }
         
         /// <summary>
-        /// Calls Finalize directly, then suppresses the finalizer so it does not run again.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
     
+#if false // a second __itMIVehiclePersist_SinkHelper with __itUserDefaultsPersist's members; the one in Interop.ITServer.3.cs builds
     /// <summary>
     /// Managed sink for the __itMIVehiclePersist source interface. COM sees only that interface,
     /// and the class is hidden from type library browsers. Each instance forwards to at most one
@@ -1084,4 +1084,5 @@ namespace ITServer {
             this.m_SaveFailedDelegate = null;
         }
     }
+#endif
 }

@@ -10,8 +10,7 @@ namespace ITServer
     /// compiles without the new modifier. A property save reports two variants and a string, while
     /// the vehicle and call type saves report one variant.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisibleAttribute(false), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __itMIPropertyPersist_SaveCompletedEventHandler(object pVariant, string bstr, object pVariant_2);
 
     /// <summary>
@@ -20,23 +19,13 @@ namespace ITServer
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false), 
      System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
-    internal interface __itMIPropertyPersist_Event
+    [ComEventInterface(typeof(__itMIPropertyPersist), typeof(__itMIPropertyPersist_EventProvider))]
+    public interface __itMIPropertyPersist_Event
     {
-        void add_SaveCompleted(__itMIPropertyPersist_SaveCompletedEventHandler handler);
-
-        void remove_SaveCompleted(__itMIPropertyPersist_SaveCompletedEventHandler handler);
-
-        void add_SaveFailed(__itMIPropertyPersist_SaveFailedEventHandler handler);
-
-        void remove_SaveFailed(__itMIPropertyPersist_SaveFailedEventHandler handler);
-
-        void add_DeleteCompleted(__itMIPropertyPersist_DeleteCompletedEventHandler handler);
-
-        void remove_DeleteCompleted(__itMIPropertyPersist_DeleteCompletedEventHandler handler);
-
-        void add_DeleteFailed(__itMIPropertyPersist_DeleteFailedEventHandler handler);
-
-        void remove_DeleteFailed(__itMIPropertyPersist_DeleteFailedEventHandler handler);
+        event __itMIPropertyPersist_SaveCompletedEventHandler SaveCompleted;
+        event __itMIPropertyPersist_SaveFailedEventHandler SaveFailed;
+        event __itMIPropertyPersist_DeleteCompletedEventHandler DeleteCompleted;
+        event __itMIPropertyPersist_DeleteFailedEventHandler DeleteFailed;
     }
 
     /// <summary>
@@ -126,7 +115,7 @@ namespace ITServer
     /// Turns the COM connection-point protocol into .NET add and remove pairs for the four property
     /// persist events. One provider wraps one COM object.
     /// </summary>
-    internal sealed class __itMIPropertyPersist_EventProvider : __itMIPropertyPersist_Event, System.IDisposable
+    internal sealed partial class __itMIPropertyPersist_EventProvider : __itMIPropertyPersist_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -482,13 +471,11 @@ namespace ITServer
         }
         
         /// <summary>
-        /// Reflection reaches Object.Finalize, which is protected and cannot be called directly
-        /// here. Invoking it dispatches to any override on this instance, and SuppressFinalize then
-        /// keeps the runtime from finalizing the object a second time.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -496,36 +483,25 @@ namespace ITServer
     /// <summary>
     /// A vehicle save reports a single variant, unlike a property save.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisibleAttribute(false), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __itMIVehiclePersist_SaveCompletedEventHandler(object pVariant);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false), 
      System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
-    internal interface __itMIVehiclePersist_Event
+    [ComEventInterface(typeof(__itMIVehiclePersist), typeof(__itMIVehiclePersist_EventProvider))]
+    public interface __itMIVehiclePersist_Event
     {
-        void add_SaveCompleted(__itMIVehiclePersist_SaveCompletedEventHandler handler);
-
-        void remove_SaveCompleted(__itMIVehiclePersist_SaveCompletedEventHandler handler);
-
-        void add_SaveFailed(__itMIVehiclePersist_SaveFailedEventHandler handler);
-
-        void remove_SaveFailed(__itMIVehiclePersist_SaveFailedEventHandler handler);
-
-        void add_DeleteCompleted(__itMIVehiclePersist_DeleteCompletedEventHandler handler);
-
-        void remove_DeleteCompleted(__itMIVehiclePersist_DeleteCompletedEventHandler handler);
-
-        void add_DeleteFailed(__itMIVehiclePersist_DeleteFailedEventHandler handler);
-
-        void remove_DeleteFailed(__itMIVehiclePersist_DeleteFailedEventHandler handler);
+        event __itMIVehiclePersist_SaveCompletedEventHandler SaveCompleted;
+        event __itMIVehiclePersist_SaveFailedEventHandler SaveFailed;
+        event __itMIVehiclePersist_DeleteCompletedEventHandler DeleteCompleted;
+        event __itMIVehiclePersist_DeleteFailedEventHandler DeleteFailed;
     }
     
     /// <summary>
     /// Turns the COM connection-point protocol into add and remove pairs for the four vehicle
     /// persist events. One provider wraps one COM object.
     /// </summary>
-    internal sealed class __itMIVehiclePersist_EventProvider : __itMIVehiclePersist_Event, System.IDisposable
+    internal sealed partial class __itMIVehiclePersist_EventProvider : __itMIVehiclePersist_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -836,12 +812,11 @@ namespace ITServer
         }
         
         /// <summary>
-        /// Calls Finalize through reflection because it is protected. SuppressFinalize then stops a
-        /// second finalization by the runtime.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -920,29 +895,18 @@ namespace ITServer
     /// <summary>
     /// A call type save reports a single variant, like a vehicle save.
     /// </summary>
-    [System.Runtime.InteropServices.ComVisibleAttribute(false), 
-     System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void __itDispMonitorCallType_SaveCompletedEventHandler(object pVariant);
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false), 
      System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
-    internal interface __itDispMonitorCallType_Event
+    [ComEventInterface(typeof(__itDispMonitorCallType), typeof(__itDispMonitorCallType_EventProvider))]
+    public interface __itDispMonitorCallType_Event
     {
-        void add_SaveCompleted(__itDispMonitorCallType_SaveCompletedEventHandler handler);
-
-        void remove_SaveCompleted(__itDispMonitorCallType_SaveCompletedEventHandler handler);
-
-        void add_SaveFailed(__itDispMonitorCallType_SaveFailedEventHandler handler);
-
-        void remove_SaveFailed(__itDispMonitorCallType_SaveFailedEventHandler handler);
-
-        void add_DeleteCompleted(__itDispMonitorCallType_DeleteCompletedEventHandler handler);
-
-        void remove_DeleteCompleted(__itDispMonitorCallType_DeleteCompletedEventHandler handler);
-
-        void add_DeleteFailed(__itDispMonitorCallType_DeleteFailedEventHandler handler);
-
-        void remove_DeleteFailed(__itDispMonitorCallType_DeleteFailedEventHandler handler);
+        event __itDispMonitorCallType_SaveCompletedEventHandler SaveCompleted;
+        event __itDispMonitorCallType_SaveFailedEventHandler SaveFailed;
+        event __itDispMonitorCallType_DeleteCompletedEventHandler DeleteCompleted;
+        event __itDispMonitorCallType_DeleteFailedEventHandler DeleteFailed;
     }
 
     /// <summary>
@@ -1020,7 +984,7 @@ namespace ITServer
     /// Turns the COM connection-point protocol into add and remove pairs for the four monitored
     /// call type events. One provider wraps one COM object.
     /// </summary>
-    internal sealed class __itDispMonitorCallType_EventProvider : __itDispMonitorCallType_Event, System.IDisposable
+    internal sealed partial class __itDispMonitorCallType_EventProvider : __itDispMonitorCallType_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1331,12 +1295,11 @@ namespace ITServer
         }
         
         /// <summary>
-        /// Calls Finalize through reflection because it is protected. SuppressFinalize then stops a
-        /// second finalization by the runtime.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

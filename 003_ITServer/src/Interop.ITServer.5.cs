@@ -189,6 +189,12 @@ namespace ITServer
         /// </summary>
         [DispId(0x600d000d), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UpdateUnitSequence([In] int lAcdtNo, [In] short nSeqNo);
+        public virtual extern event __itAccidentPersist_CarrierSaveCompletedEventHandler CarrierSaveCompleted;
+        public virtual extern event __itAccidentPersist_CarrierSaveFailedEventHandler CarrierSaveFailed;
+        public virtual extern event __itAccidentPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAccidentPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAccidentPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAccidentPersist_SaveFailedEventHandler SaveFailed;
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("062759D2-0C7E-4D2E-A27F-50292D5FADD0"), ComSourceInterfaces("ITServer.__itAgencyPersist\x0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -201,6 +207,10 @@ namespace ITServer
         public virtual extern void Delete([In] int lAgencyNo, [MarshalAs(UnmanagedType.BStr), In] string sAuditDesc);
         [DispId(0x600d0002), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument3 oDoc, [MarshalAs(UnmanagedType.BStr), In] string sAuditDesc);
+        public virtual extern event __itAgencyPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAgencyPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAgencyPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAgencyPersist_SaveFailedEventHandler SaveFailed;
     }
 
     [Guid("3CDE2D9D-3922-479A-B41F-A1E86A83B836"), ComSourceInterfaces("ITServer.__itAssetPersist\x0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
@@ -218,6 +228,12 @@ namespace ITServer
         public virtual extern MSXML2.IXMLDOMDocument3 FetchVendors();
         [DispId(0x600d0007), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SaveVendors([Out, MarshalAs(UnmanagedType.Interface), In] ref MSXML2.IXMLDOMDocument3 oDoc);
+        public virtual extern event __itAssetPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAssetPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAssetPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAssetPersist_SaveFailedEventHandler SaveFailed;
+        public virtual extern event __itAssetPersist_VendorSaveCompletedEventHandler VendorSaveCompleted;
+        public virtual extern event __itAssetPersist_VendorSaveFailedEventHandler VendorSaveFailed;
     }
 
     [Guid("020A8F9C-85B5-48FB-8240-906C1D283575"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ComSourceInterfaces("ITServer.__itAttachmentFolderPersist\x0\0")]
@@ -230,6 +246,10 @@ namespace ITServer
         public virtual extern void Delete([In] int lFolderNo, [MarshalAs(UnmanagedType.BStr), In] string sAuditDesc);
         [DispId(0x600d0002), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Save([MarshalAs(UnmanagedType.Interface), In, Out] ref MSXML2.IXMLDOMDocument3 oDoc, [MarshalAs(UnmanagedType.BStr), In] string sAuditDesc);
+        public virtual extern event __itAttachmentFolderPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAttachmentFolderPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAttachmentFolderPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAttachmentFolderPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -278,5 +298,9 @@ namespace ITServer
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x600d0007)]
         public virtual extern void UpdateNoticePrinted([MarshalAs(UnmanagedType.Struct), In] object vKey);
+        public virtual extern event __itCitationPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itCitationPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itCitationPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itCitationPersist_SaveFailedEventHandler SaveFailed;
     }
 }

@@ -383,6 +383,10 @@ namespace ITServer
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809346)]
         public virtual extern void Save([global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::MSXML2.IXMLDOMDocument3 oDoc, [global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itPersonnelPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itPersonnelPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itPersonnelPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itPersonnelPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -414,6 +418,10 @@ namespace ITServer
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610809346)]
         public virtual extern void Save([global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.OutAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] ref global::MSXML2.IXMLDOMDocument3 oDoc, [global::System.Runtime.InteropServices.InAttribute(), global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string sAuditDesc);
+        public virtual extern event __itRegistrationPersist_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itRegistrationPersist_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itRegistrationPersist_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itRegistrationPersist_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>

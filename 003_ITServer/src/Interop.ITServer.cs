@@ -13,23 +13,13 @@ namespace ITServer
 	/// Each add call registers its own COM sink, so each remove call undoes exactly one add for the
 	/// same handler.
 	/// </summary>
-	internal interface __itK9Persist_Event
+	[ComEventInterface(typeof(__itK9Persist), typeof(__itK9Persist_EventProvider))]
+	public interface __itK9Persist_Event
 	{
-		void add_DeleteCompleted(__itK9Persist_DeleteCompletedEventHandler handler);
-
-		void remove_DeleteCompleted(__itK9Persist_DeleteCompletedEventHandler handler);
-
-		void add_DeleteFailed(__itK9Persist_DeleteFailedEventHandler handler);
-
-		void remove_DeleteFailed(__itK9Persist_DeleteFailedEventHandler handler);
-
-		void add_SaveCompleted(__itK9Persist_SaveCompletedEventHandler handler);
-
-		void remove_SaveCompleted(__itK9Persist_SaveCompletedEventHandler handler);
-
-		void add_SaveFailed(__itK9Persist_SaveFailedEventHandler handler);
-
-		void remove_SaveFailed(__itK9Persist_SaveFailedEventHandler handler);
+		event __itK9Persist_DeleteCompletedEventHandler DeleteCompleted;
+		event __itK9Persist_DeleteFailedEventHandler DeleteFailed;
+		event __itK9Persist_SaveCompletedEventHandler SaveCompleted;
+		event __itK9Persist_SaveFailedEventHandler SaveFailed;
 	}
 
 	/// <summary>
@@ -373,9 +363,9 @@ namespace ITServer
 
 		public void Dispose()
 		{
-			Finalize();
-			// Suppressing finalization stops cleanup from running a second time from the
-			// finalizer.
+			Cleanup();
+			// Suppressing finalization keeps any finalizer from running for this
+			// instance.
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -455,23 +445,13 @@ namespace ITServer
 	/// <summary>
 	/// Add and remove pairs for the citation events, with one COM sink for each add.
 	/// </summary>
-	internal interface __itCitationPersist_Event
+	[ComEventInterface(typeof(__itCitationPersist), typeof(__itCitationPersist_EventProvider))]
+	public interface __itCitationPersist_Event
 	{
-		void add_DeleteCompleted(__itCitationPersist_DeleteCompletedEventHandler handler);
-
-		void remove_DeleteCompleted(__itCitationPersist_DeleteCompletedEventHandler handler);
-
-		void add_DeleteFailed(__itCitationPersist_DeleteFailedEventHandler handler);
-
-		void remove_DeleteFailed(__itCitationPersist_DeleteFailedEventHandler handler);
-
-		void add_SaveCompleted(__itCitationPersist_SaveCompletedEventHandler handler);
-
-		void remove_SaveCompleted(__itCitationPersist_SaveCompletedEventHandler handler);
-
-		void add_SaveFailed(__itCitationPersist_SaveFailedEventHandler handler);
-
-		void remove_SaveFailed(__itCitationPersist_SaveFailedEventHandler handler);
+		event __itCitationPersist_DeleteCompletedEventHandler DeleteCompleted;
+		event __itCitationPersist_DeleteFailedEventHandler DeleteFailed;
+		event __itCitationPersist_SaveCompletedEventHandler SaveCompleted;
+		event __itCitationPersist_SaveFailedEventHandler SaveFailed;
 	}
 
 	/// <summary>
@@ -789,8 +769,8 @@ namespace ITServer
 
 		public void Dispose()
 		{
-			Finalize();
-			// Suppressing finalization prevents cleanup from running again from the finalizer.
+			Cleanup();
+			// Suppressing finalization keeps any finalizer from running for this instance.
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -866,23 +846,13 @@ namespace ITServer
 	/// <summary>
 	/// Add and remove pairs for the ticket events, with one COM sink for each add.
 	/// </summary>
-	internal interface __itTicketPersist_Event
+	[ComEventInterface(typeof(__itTicketPersist), typeof(__itTicketPersist_EventProvider))]
+	public interface __itTicketPersist_Event
 	{
-		void add_DeleteCompleted(__itTicketPersist_DeleteCompletedEventHandler handler);
-
-		void remove_DeleteCompleted(__itTicketPersist_DeleteCompletedEventHandler handler);
-
-		void add_DeleteFailed(__itTicketPersist_DeleteFailedEventHandler handler);
-
-		void remove_DeleteFailed(__itTicketPersist_DeleteFailedEventHandler handler);
-
-		void add_SaveCompleted(__itTicketPersist_SaveCompletedEventHandler handler);
-
-		void remove_SaveCompleted(__itTicketPersist_SaveCompletedEventHandler handler);
-
-		void add_SaveFailed(__itTicketPersist_SaveFailedEventHandler handler);
-
-		void remove_SaveFailed(__itTicketPersist_SaveFailedEventHandler handler);
+		event __itTicketPersist_DeleteCompletedEventHandler DeleteCompleted;
+		event __itTicketPersist_DeleteFailedEventHandler DeleteFailed;
+		event __itTicketPersist_SaveCompletedEventHandler SaveCompleted;
+		event __itTicketPersist_SaveFailedEventHandler SaveFailed;
 	}
 
 	public delegate void __itTicketPersist_DeleteCompletedEventHandler();
@@ -1201,8 +1171,8 @@ namespace ITServer
 
 		public void Dispose()
 		{
-			Finalize();
-			// Suppressing finalization prevents cleanup from running again from the finalizer.
+			Cleanup();
+			// Suppressing finalization keeps any finalizer from running for this instance.
 			GC.SuppressFinalize(this);
 		}
 	}

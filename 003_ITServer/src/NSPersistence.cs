@@ -209,9 +209,8 @@ namespace ITServer
 
         public void Dispose()
         {
-            // SuppressFinalize after the explicit Finalize call keeps the same cleanup from
-            // running again on the finalizer thread.
-            this.Finalize();
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 

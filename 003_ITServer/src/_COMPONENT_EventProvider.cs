@@ -292,9 +292,8 @@ namespace ITServer
         
         public void Dispose()
         {
-            // SuppressFinalize after the explicit call keeps the garbage collector from running
-            // the finalizer a second time.
-            this.Finalize();
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -628,8 +627,8 @@ namespace ITServer
         
         public void Dispose()
         {
-            // The finalizer is suppressed after the explicit call so it does not run twice.
-            this.Finalize();
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -954,8 +953,8 @@ namespace ITServer
         
         public void Dispose()
         {
-            // SuppressFinalize keeps the garbage collector from repeating the cleanup just run.
-            this.Finalize();
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

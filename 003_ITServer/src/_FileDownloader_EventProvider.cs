@@ -215,7 +215,7 @@ namespace ITServer
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

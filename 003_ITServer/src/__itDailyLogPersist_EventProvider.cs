@@ -219,7 +219,7 @@ namespace ITServer
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			System.GC.SuppressFinalize(this);
 		}
 	}

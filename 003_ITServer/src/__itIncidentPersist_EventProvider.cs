@@ -262,9 +262,8 @@ namespace ITServer
         
         public void Dispose()
         {
-            // Runs this object's finalizer through reflection, then suppresses it so the GC does
-            // not run it a second time.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

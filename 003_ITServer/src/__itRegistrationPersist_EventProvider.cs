@@ -260,9 +260,8 @@ namespace ITServer
         
         public void Dispose()
         {
-            // Invokes this object's finalizer by reflection, then tells the GC not to run it
-            // again.
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            // SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -11,7 +11,8 @@ namespace ITServer
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    internal interface __itAccidentPersist_Event
+    [ComEventInterface(typeof(__itAccidentPersist), typeof(__itAccidentPersist_EventProvider))]
+    public interface __itAccidentPersist_Event
     {
         event __itAccidentPersist_SaveCompletedEventHandler SaveCompleted;
         event __itAccidentPersist_SaveFailedEventHandler SaveFailed;
@@ -383,12 +384,11 @@ namespace ITServer
         }
 
         /// <summary>
-        /// Runs the cleanup in Finalize now, then stops the finalizer from running it a second time
-        /// on collection.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 

@@ -10,7 +10,8 @@ namespace ITServer
     /// callers can use += and -=.
     /// </summary>
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
-    internal interface __itAssetPersist_Event
+    [ComEventInterface(typeof(__itAssetPersist), typeof(__itAssetPersist_EventProvider))]
+    public interface __itAssetPersist_Event
     {
         event __itAssetPersist_SaveCompletedEventHandler SaveCompleted;
         event __itAssetPersist_SaveFailedEventHandler SaveFailed;
@@ -456,12 +457,11 @@ namespace ITServer
         }
 
         /// <summary>
-        /// Runs the Finalize cleanup now, then suppresses finalization so the cleanup doesn't run
-        /// again on collection.
+        /// SuppressFinalize after Cleanup keeps any finalizer from running for this instance.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
 

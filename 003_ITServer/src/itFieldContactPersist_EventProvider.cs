@@ -7,7 +7,8 @@ namespace ITServer
     /// Managed form of the server's field contact event source, so callers can use += and -=.
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    internal interface __itFieldContactPersist_Event
+    [ComEventInterface(typeof(__itFieldContactPersist), typeof(__itFieldContactPersist_EventProvider))]
+    public interface __itFieldContactPersist_Event
     {
         event __itFieldContactPersist_SaveCompletedEventHandler SaveCompleted;
         event __itFieldContactPersist_SaveFailedEventHandler SaveFailed;
