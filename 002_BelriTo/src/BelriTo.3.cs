@@ -252,6 +252,11 @@ namespace BelriTo
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
+
+    public virtual extern event __itUserDefaultsBO_DeleteCompletedEventHandler DeleteCompleted;
+    public virtual extern event __itUserDefaultsBO_DeleteFailedEventHandler DeleteFailed;
+    public virtual extern event __itUserDefaultsBO_SaveCompletedEventHandler SaveCompleted;
+    public virtual extern event __itUserDefaultsBO_SaveFailedEventHandler SaveFailed;
   }
 
   [ComImport]
@@ -390,6 +395,11 @@ namespace BelriTo
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
+
+    public virtual extern event __itUserTaskBO_DeleteCompletedEventHandler DeleteCompleted;
+    public virtual extern event __itUserTaskBO_DeleteFailedEventHandler DeleteFailed;
+    public virtual extern event __itUserTaskBO_SaveCompletedEventHandler SaveCompleted;
+    public virtual extern event __itUserTaskBO_SaveFailedEventHandler SaveFailed;
   }
 
   [ComImport]

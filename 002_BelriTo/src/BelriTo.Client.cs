@@ -90,7 +90,15 @@ namespace BelriTo {
     }
     
     public void Dispose() {
-      Finalize();
+      // Unadvises the sinks still registered and releases the connection point, as the last remove does.
+      if ((m_aEventSinkHelpers != null)) {
+        foreach (__itCommonEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers) {
+          m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
       System.GC.SuppressFinalize(this);
     }
   }

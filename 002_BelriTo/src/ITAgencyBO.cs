@@ -6,8 +6,13 @@ namespace BelriTo{
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation)]
 	[ComImport ]
 	[Guid("C6A49671-B641-11D5-AD51-00C04F45AB17")]
+	[ComEventInterface(typeof(__itAgencyBO), typeof(__itAgencyBO_EventProvider))]
 	public interface __itAgencyBO_Event
 	{
+		event __itAgencyBO_DeleteCompletedEventHandler DeleteCompleted;
+		event __itAgencyBO_DeleteFailedEventHandler DeleteFailed;
+		event __itAgencyBO_SaveCompletedEventHandler SaveCompleted;
+		event __itAgencyBO_SaveFailedEventHandler SaveFailed;
 	}
 
 	// Interface _itAgencyBO

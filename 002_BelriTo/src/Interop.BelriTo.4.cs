@@ -400,6 +400,12 @@ namespace BelriTo
         public virtual extern bool ItemIsPrimary();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60020015)]
         public virtual extern void SetAsPrimary([In, MarshalAs(UnmanagedType.Struct)] object vSeqNo);
+        public virtual extern event __itTableCollection_ItemAddedEventHandler ItemAdded;
+        public virtual extern event __itTableCollection_CanRemoveItemEventHandler CanRemoveItem;
+        public virtual extern event __itTableCollection_ItemRemovedExEventHandler ItemRemovedEx;
+        public virtual extern event __itTableCollection_ItemRemovedEventHandler ItemRemoved;
+        public virtual extern event __itTableCollection_IndexChangedEventHandler IndexChanged;
+        public virtual extern event __itTableCollection_PrimaryStatusChangedEventHandler PrimaryStatusChanged;
     }
 
     /// <summary>

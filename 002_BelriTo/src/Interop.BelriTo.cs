@@ -394,12 +394,21 @@ namespace BelriTo
         }
 
         /// <summary>
-        /// Runs the cleanup in Finalize now, then suppresses finalization so the collector does not
-        /// run it a second time.
+        /// Unadvises the sinks still registered and releases the connection point, as the last
+        /// remove does.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            if (this.m_aEventSinkHelpers != null)
+            {
+                foreach (__itAgencyBO_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -848,12 +857,21 @@ namespace BelriTo
         }
 
         /// <summary>
-        /// Finalize holds the cleanup, and suppressing finalization afterwards keeps it from
-        /// running twice.
+        /// Unadvises the sinks still registered and releases the connection point, as the last
+        /// remove does.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            if (this.m_aEventSinkHelpers != null)
+            {
+                foreach (__itUserDefaultsBO_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -67,6 +67,10 @@ namespace BelriTo{
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
+		public virtual extern event __itAgencyBO_DeleteCompletedEventHandler DeleteCompleted;
+		public virtual extern event __itAgencyBO_DeleteFailedEventHandler DeleteFailed;
+		public virtual extern event __itAgencyBO_SaveCompletedEventHandler SaveCompleted;
+		public virtual extern event __itAgencyBO_SaveFailedEventHandler SaveFailed;
 	}
 	// CoClass itAgencyNoClass
 	[ComImport, Guid("A26E10B5-C668-496D-BA86-5E4195D1FD67")]

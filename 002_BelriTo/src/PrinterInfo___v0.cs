@@ -10,7 +10,7 @@ namespace BelriTo {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("15879686-AEA5-4448-BDD2-2F3EFA317EA1")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    public interface PrinterInfo___v0 {
+    public interface PrinterInfo {
         
         /// <summary>
         /// DispIds here are 1745027072 to 1745027076 and each getter and setter repeats its

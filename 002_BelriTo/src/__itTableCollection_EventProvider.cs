@@ -548,9 +548,18 @@ namespace BelriTo
         /// Finalize ConnectionPoint
         /// </summary>
         public void Dispose() {
-            // Runs the finalizer's cleanup now. SuppressFinalize keeps the garbage collector from
-            // running it a second time.
-            this.Finalize();
+            // Unadvises the sinks still registered and releases the connection point, as the last
+            // remove does.
+            if ((this.m_aEventSinkHelpers != null))
+            {
+                foreach (__itTableCollection_SinkHelper helper in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             global::System.GC.SuppressFinalize(this);
         }
     }

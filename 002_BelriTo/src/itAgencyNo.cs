@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace BelriTo{
+#if false // _itColumn builds from Interop.BelriTo.2.cs
 	// Interface _itColumn
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual)]
 	[Guid("3333E7C9-492B-45AF-B094-14B2AC1EC311")]
@@ -40,6 +41,7 @@ namespace BelriTo{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void Disable();
 	}
+#endif
 
 	// Interface _itAgencyNo
 	[Guid("E19D3C05-49B1-4A3C-B8B5-2DDDD14B4035")]

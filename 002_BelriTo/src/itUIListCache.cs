@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace BelriTo{
+#if false // itTableNumbers builds from Interop.BelriTo.4.cs, itUIListCacheClass from BelriTo.3.cs
 	// Enum itTableNumbers
 	public enum itTableNumbers
 	{
@@ -31,6 +32,7 @@ namespace BelriTo{
 	public class itUIListCacheClass : itUIListCache
 	{
 	}
+#endif
 	// CoClass itEntityActionsMenuClass
 	[ComImport, Guid("7DE14726-B3A4-4FCA-B979-D0D6C17204DD")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]

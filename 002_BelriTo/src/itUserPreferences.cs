@@ -116,7 +116,18 @@ namespace BelriTo{
 	[ClassInterface(ClassInterfaceType.None)]
 	public class itUserPreferencesClass : itUserPreferences
 	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809358)]
+		public virtual extern void LoadPreferencesForCurrentUser();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809359)]
+		public virtual extern void LoadPreferencesForUser([In, MarshalAs(UnmanagedType.BStr)] string UserId);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809360)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern MSXML2.IXMLDOMDocument3 GetPrefsDoc();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809361)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object SavePreferences();
 	}
+#if false // itUserGroupsCacheClass and itUsersCacheClass build from BelriTo.3.cs
 	// CoClass itUserGroupsCacheClass
 	[ComImport, Guid("9A563E10-6E78-4923-AB7C-F146027513E1")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -130,6 +141,7 @@ namespace BelriTo{
 	public class itUsersCacheClass : itUsersCache
 	{
 	}
+#endif
 
 	/// <summary>
 	/// CoClass lets "new itUserPreferences()" create itUserPreferencesClass through
