@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using Stubs;
+using Xunit;
+using static ComEvents.Program;
+
+namespace Tests.Interop
+{
+	// Each library's event provider, created on the stand-in COM object the way the ComEvents example does.
+	public class ComEventTests
+	{
+		[Fact]
+		public void BelriToAgencyEventsReachTheirHandlers()
+		{
+			ComEventSource com = new ComEventSource();
+			var iid = SourceIid<BelriTo.__itAgencyBO_Event>();
+			BelriTo.__itAgencyBO_Event events = Provider<BelriTo.__itAgencyBO_Event>(com);
+			var got = new List<string>();
+			BelriTo.__itAgencyBO_SaveCompletedEventHandler first = result => got.Add("first " + result);
+			events.SaveCompleted += first;
+			events.SaveCompleted += result => got.Add("second " + result);
+			events.DeleteFailed += error => got.Add("failed " + error);
+			com.Raise(iid, "SaveCompleted", "A1");
+			Assert.Equal(new[] { "first A1", "second A1" }, got);
+
+			int[] cookies = com.Sinks(iid).Keys.ToArray();
+			events.SaveCompleted -= result => got.Add("never added");
+			Assert.Equal(cookies, com.Sinks(iid).Keys);
+			events.SaveCompleted -= first;
+			Assert.Equal(cookies.Skip(1), com.Sinks(iid).Keys);
+			got.Clear();
+			com.Raise(iid, "SaveCompleted", "A2");
+			com.Raise(iid, "DeleteFailed", "locked");
+			Assert.Equal(new[] { "second A2", "failed locked" }, got);
+		}
+
+		[Fact]
+		public void ITServerIncidentPersistEventsReachTheirHandlers()
+		{
+			ComEventSource com = new ComEventSource();
+			var iid = SourceIid<ITServer.__itIncidentPersist_Event>();
+			ITServer.__itIncidentPersist_Event events = Provider<ITServer.__itIncidentPersist_Event>(com);
+			var got = new List<string>();
+			ITServer.__itIncidentPersist_SaveCompletedEventHandler first = (item, key, state) => got.Add("first " + item + key + state);
+			events.SaveCompleted += first;
+			events.SaveCompleted += (item, key, state) => got.Add("second " + item + key + state);
+			events.DeleteFailed += error => got.Add("failed " + error);
+			com.Raise(iid, "SaveCompleted", "I", "K1", 1);
+			Assert.Equal(new[] { "first IK11", "second IK11" }, got);
+
+			int[] cookies = com.Sinks(iid).Keys.ToArray();
+			events.SaveCompleted -= (item, key, state) => got.Add("never added");
+			Assert.Equal(cookies, com.Sinks(iid).Keys);
+			events.SaveCompleted -= first;
+			Assert.Equal(cookies.Skip(1), com.Sinks(iid).Keys);
+			got.Clear();
+			com.Raise(iid, "SaveCompleted", "I", "K2", 2);
+			com.Raise(iid, "DeleteFailed", "locked");
+			Assert.Equal(new[] { "second IK22", "failed locked" }, got);
+		}
+	}
+}
