@@ -306,13 +306,19 @@ namespace ITEvent
 
 
         /// <summary>
-        /// Runs the object's finalization logic now. Through reflection the call is virtual, so
-        /// this type's override runs. The GC's own later call is then suppressed so it does not run
-        /// a second time.
+        /// Unadvises the helpers still listed and releases the connection point, as the last remove
+        /// does, then suppresses the GC's finalizer call.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__itRestraintBO_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }
@@ -780,12 +786,19 @@ namespace ITEvent
 
 
         /// <summary>
-        /// Runs the finalization logic through a virtual reflective call, then suppresses the GC's
-        /// second run.
+        /// Releases what the provider still holds, as the restraint provider does, then suppresses
+        /// the GC's finalizer call.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            if (this.m_ConnectionPoint != null)
+            {
+                foreach (__itAssetBO_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -636,10 +636,25 @@ namespace ITEvent
 
         public void Dispose()
         {
-            Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itAccidentBO_SinkHelper local in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(local.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
             return;
         }
+
+        // The events of __itAccidentBO_Event, implemented by the add_ and remove_ methods above.
+        event __itAccidentBO_CarrierSaveCompletedEventHandler __itAccidentBO_Event.CarrierSaveCompleted { add { add_CarrierSaveCompleted(value); } remove { remove_CarrierSaveCompleted(value); } }
+        event __itAccidentBO_CarrierSaveFailedEventHandler __itAccidentBO_Event.CarrierSaveFailed { add { add_CarrierSaveFailed(value); } remove { remove_CarrierSaveFailed(value); } }
+        event __itAccidentBO_DeleteCompletedEventHandler __itAccidentBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itAccidentBO_DeleteFailedEventHandler __itAccidentBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itAccidentBO_SaveCompletedEventHandler __itAccidentBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itAccidentBO_SaveFailedEventHandler __itAccidentBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
     /// <summary>
@@ -1050,10 +1065,23 @@ namespace ITEvent
 
         public void Dispose()
         {
-            Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itMIVehicle_SinkHelper local in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(local.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
             return;
         }
+
+        // The events of __itMIVehicle_Event, implemented by the add_ and remove_ methods above.
+        event __itMIVehicle_DeleteCompletedEventHandler __itMIVehicle_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itMIVehicle_DeleteFailedEventHandler __itMIVehicle_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itMIVehicle_SaveCompletedEventHandler __itMIVehicle_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itMIVehicle_SaveFailedEventHandler __itMIVehicle_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
     /// <summary>

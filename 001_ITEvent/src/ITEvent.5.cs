@@ -340,5 +340,10 @@ namespace ITEvent
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ColumnChanged([In, MarshalAs(UnmanagedType.Interface)] BelriTo._itColumn col, [In, MarshalAs(UnmanagedType.Struct)] object oldValue, [In, MarshalAs(UnmanagedType.Struct)] object newValue);
+
+        public virtual extern event __itCitationBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itCitationBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itCitationBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itCitationBO_SaveFailedEventHandler SaveFailed;
     }
 }

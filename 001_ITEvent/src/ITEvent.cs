@@ -242,11 +242,25 @@ namespace ITEvent
         
         public void Dispose()
         {
-            this.Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itMIProperty_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itMIProperty_Event, implemented by the add_ and remove_ methods above.
+        event __itMIProperty_DeleteCompletedEventHandler __itMIProperty_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itMIProperty_DeleteFailedEventHandler __itMIProperty_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itMIProperty_SaveCompletedEventHandler __itMIProperty_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itMIProperty_SaveFailedEventHandler __itMIProperty_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
     
+#if false // second copy of __itMIProperty_SinkHelper; the build uses __itMIProperty_SinkHelper.cs
     /// <summary>
     ///    Helper class for sinking events for interface __itMIProperty
     /// </summary>
@@ -293,6 +307,7 @@ namespace ITEvent
                 m_SaveFailedDelegate(errorObject);
         }
     }
+#endif
     
     /// <summary>
     ///    CLR CoClass Wrapper class __itMIBusiness_EventProvider for coclass __itMIBusiness
@@ -503,9 +518,22 @@ namespace ITEvent
         
         public void Dispose()
         {
-            this.Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itMIBusiness_SinkHelper helper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itMIBusiness_Event, implemented by the add_ and remove_ methods above.
+        event __itMIBusiness_DeleteCompletedEventHandler __itMIBusiness_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itMIBusiness_DeleteFailedEventHandler __itMIBusiness_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itMIBusiness_SaveCompletedEventHandler __itMIBusiness_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itMIBusiness_SaveFailedEventHandler __itMIBusiness_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
     
     /// <summary>

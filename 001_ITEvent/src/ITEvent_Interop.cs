@@ -255,6 +255,13 @@ namespace ITEvent
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([Optional, DefaultParameterValue(false), In, Out] ref bool bForPersist);
+
+        public virtual extern event __itAccidentBO_CarrierSaveCompletedEventHandler CarrierSaveCompleted;
+        public virtual extern event __itAccidentBO_CarrierSaveFailedEventHandler CarrierSaveFailed;
+        public virtual extern event __itAccidentBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAccidentBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAccidentBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAccidentBO_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>

@@ -24,6 +24,11 @@ namespace ITEvent
         public virtual extern void MergePersons([In] int lTargetNo, [In, Out] ref Array lPersonNo, [In] bool bIsAdult);
         [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MergeBusinesses([In] int lTargetNo, [In, Out] ref Array lBusinessNo);
+
+        public virtual extern event __itMIMerge_BusinessMergedEventHandler BusinessMerged;
+        public virtual extern event __itMIMerge_MergeFailedEventHandler MergeFailed;
+        public virtual extern event __itMIMerge_MergeTaskCompletedEventHandler MergeTaskCompleted;
+        public virtual extern event __itMIMerge_PersonMergedEventHandler PersonMerged;
     }
 
     /// <summary>
@@ -188,6 +193,12 @@ namespace ITEvent
         public virtual extern void ColumnChanging([In, MarshalAs(UnmanagedType.Interface)] BelriTo._itColumn col, [In, MarshalAs(UnmanagedType.Struct)] object newValue);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ColumnChanged([In, MarshalAs(UnmanagedType.Interface)] BelriTo._itColumn col, [In, MarshalAs(UnmanagedType.Struct)] object oldValue, [In, MarshalAs(UnmanagedType.Struct)] object newValue);
+
+        public virtual extern event __itMIPerson_AgeConflictEventHandler AgeConflict;
+        public virtual extern event __itMIPerson_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIPerson_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMIPerson_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIPerson_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>
@@ -290,5 +301,10 @@ namespace ITEvent
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern IXMLDOMDocument3 GetXMLDocument([Optional, DefaultParameterValue(false), In, Out] ref bool bForPersist);
+
+        public virtual extern event __itMIProperty_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIProperty_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMIProperty_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIProperty_SaveFailedEventHandler SaveFailed;
     }
 }

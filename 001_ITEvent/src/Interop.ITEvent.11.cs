@@ -188,6 +188,11 @@ namespace ITEvent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.DefaultParameterValue(false)] ref bool bForPersist);
+
+        public virtual extern event __itMIVehicle_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itMIVehicle_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itMIVehicle_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itMIVehicle_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>

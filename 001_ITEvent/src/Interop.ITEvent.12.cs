@@ -186,6 +186,11 @@ namespace ITEvent
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
 
+
+        public virtual extern event __itRegistrationBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itRegistrationBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itRegistrationBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itRegistrationBO_SaveFailedEventHandler SaveFailed;
     }
     
     /// <summary>
@@ -395,6 +400,11 @@ namespace ITEvent
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
+
+        public virtual extern event __itRestraintBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itRestraintBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itRestraintBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itRestraintBO_SaveFailedEventHandler SaveFailed;
     }
     
     /// <summary>

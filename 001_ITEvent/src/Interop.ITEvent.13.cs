@@ -89,6 +89,28 @@ namespace ITEvent
         public virtual extern object dateIssued { [return: MarshalAs(UnmanagedType.Struct)] [DispId(0x40030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [DispId(0x40030001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
         [DispId(0x40030005)]
         public virtual extern object Fine { [return: MarshalAs(UnmanagedType.Struct)] [DispId(0x40030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [param: In, MarshalAs(UnmanagedType.Struct)] [DispId(0x40030005), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+
+        // _itTicketHelper's get_ and set_ methods for the properties above; its let_ methods are at the top.
+        extern object _itTicketHelper.get_DatePaid();
+        extern void _itTicketHelper.set_DatePaid(ref object DatePaid);
+        extern object _itTicketHelper.get_dateIssued();
+        extern void _itTicketHelper.set_dateIssued(ref object dateIssued);
+        extern object _itTicketHelper.get_DateDue();
+        extern void _itTicketHelper.set_DateDue(ref object DateDue);
+        extern object _itTicketHelper.get_DatePenalty();
+        extern void _itTicketHelper.set_DatePenalty(ref object DatePenalty);
+        extern object _itTicketHelper.get_DateEarly();
+        extern void _itTicketHelper.set_DateEarly(ref object DateEarly);
+        extern object _itTicketHelper.get_Fine();
+        extern void _itTicketHelper.set_Fine(ref object Fine);
+        extern object _itTicketHelper.get_AmtPenalty();
+        extern void _itTicketHelper.set_AmtPenalty(ref object AmtPenalty);
+        extern object _itTicketHelper.get_AmtEarly();
+        extern void _itTicketHelper.set_AmtEarly(ref object AmtEarly);
+        extern object _itTicketHelper.get_AmountPaid();
+        extern void _itTicketHelper.set_AmountPaid(ref object AmountPaid);
+        extern object _itTicketHelper.get_CurrStatusNo();
+        extern void _itTicketHelper.set_CurrStatusNo(ref object CurrStatusNo);
     }
 
     /// <summary>

@@ -395,11 +395,24 @@ namespace ITEvent
 
         public void Dispose()
         {
-            this.Finalize();
-            // Suppressing finalization after the explicit call keeps the GC from running the
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itMILocation_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            // Suppressing finalization after the release keeps the GC from running the
             // finalizer a second time.
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itMILocation_Event, implemented by the add_ and remove_ methods above.
+        event __itMILocation_DeleteCompletedEventHandler __itMILocation_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itMILocation_DeleteFailedEventHandler __itMILocation_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itMILocation_SaveCompletedEventHandler __itMILocation_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itMILocation_SaveFailedEventHandler __itMILocation_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
     /// <summary>IncidentBO event sink helper</summary>
@@ -772,11 +785,24 @@ namespace ITEvent
 
         public void Dispose()
         {
-            this.Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itIncidentBO_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             // Suppressing finalization keeps the GC from running the finalizer again after the
-            // explicit call.
+            // release.
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itIncidentBO_Event, implemented by the add_ and remove_ methods above.
+        event __itIncidentBO_DeleteCompletedEventHandler __itIncidentBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itIncidentBO_DeleteFailedEventHandler __itIncidentBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itIncidentBO_SaveCompletedEventHandler __itIncidentBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itIncidentBO_SaveFailedEventHandler __itIncidentBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
     /// <summary>RegistrationBO event sink helper</summary>

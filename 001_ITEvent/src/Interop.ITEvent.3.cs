@@ -320,9 +320,23 @@ namespace ITEvent
 /// </summary>
         public void Dispose()
         {
-            Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itMIPerson_SinkHelper tmp in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itMIPerson_Event, implemented by the add_ and remove_ methods above.
+        event __itMIPerson_AgeConflictEventHandler __itMIPerson_Event.AgeConflict { add { add_AgeConflict(value); } remove { remove_AgeConflict(value); } }
+        event __itMIPerson_DeleteCompletedEventHandler __itMIPerson_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itMIPerson_DeleteFailedEventHandler __itMIPerson_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itMIPerson_SaveCompletedEventHandler __itMIPerson_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itMIPerson_SaveFailedEventHandler __itMIPerson_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
 #pragma warning restore CS1591
@@ -632,9 +646,22 @@ namespace ITEvent
 /// </summary>
         public void Dispose()
         {
-            Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itDailyLogBO_SinkHelper tmp in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of __itDailyLogBO_Event, implemented by the add_ and remove_ methods above.
+        event __itDailyLogBO_DeleteCompletedEventHandler __itDailyLogBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itDailyLogBO_DeleteFailedEventHandler __itDailyLogBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itDailyLogBO_SaveCompletedEventHandler __itDailyLogBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itDailyLogBO_SaveFailedEventHandler __itDailyLogBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 
 #pragma warning restore CS1591

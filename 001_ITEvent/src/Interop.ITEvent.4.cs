@@ -170,6 +170,11 @@ namespace ITEvent
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
+
+        public virtual extern event __itComplaintBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itComplaintBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itComplaintBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itComplaintBO_SaveFailedEventHandler SaveFailed;
     }
 
     /// <summary>

@@ -314,6 +314,11 @@ namespace ITEvent
 		[return: MarshalAs(UnmanagedType.Interface)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([Optional][In][Out][DefaultParameterValue(false)] ref bool bForPersist);
+
+		public virtual extern event __itFieldContactBO_DeleteCompletedEventHandler DeleteCompleted;
+		public virtual extern event __itFieldContactBO_DeleteFailedEventHandler DeleteFailed;
+		public virtual extern event __itFieldContactBO_SaveCompletedEventHandler SaveCompleted;
+		public virtual extern event __itFieldContactBO_SaveFailedEventHandler SaveFailed;
 	}
 	/// <summary>
 	/// Creatable COM class for the contact row itself. Its shape matches the other table-object

@@ -119,6 +119,7 @@ namespace ITEvent
         [System.Runtime.InteropServices.DispIdAttribute(1610809368)]
         public virtual extern bool IsDirty();
 
+#if false // BelriTo._itBusinessObject has no IsDirty, so there is nothing for this to implement
         /// <summary>
         /// Flag to know if the instance stores new, unsaved information.
         /// </summary>
@@ -133,6 +134,7 @@ namespace ITEvent
             // their declared layout decides the slot and the order in this class does not.
             get;
         }
+#endif
 
         /// <summary>
         /// Returns one instance of the containing object.
@@ -177,6 +179,12 @@ namespace ITEvent
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] ref bool bForPersist);
 
+
+        public virtual extern event __itIncdOffenseBO_IndexChangedEventHandler IndexChanged;
+        public virtual extern event __itIncdOffenseBO_ItemAddedEventHandler ItemAdded;
+        public virtual extern event __itIncdOffenseBO_CanRemoveItemEventHandler CanRemoveItem;
+        public virtual extern event __itIncdOffenseBO_ItemRemovedEventHandler ItemRemoved;
+        public virtual extern event __itIncdOffenseBO_PrimaryStatusChangedEventHandler PrimaryStatusChanged;
     }
 
     /// <summary>
@@ -492,6 +500,7 @@ namespace ITEvent
         /// </summary>
         public virtual extern void Delete();
         
+#if false // BelriTo._itBusinessObject has no IsDirty, so there is nothing for this to implement
         /// <summary>
         /// Flag to know if the instance stores new, unsaved information.
         /// </summary>
@@ -504,6 +513,7 @@ namespace ITEvent
             // calling order is fixed by the interface, not by the order of these accessors.
             get;
         }
+#endif
 
         /// <summary>
         /// Loads up the instance of the business object.

@@ -410,5 +410,9 @@ namespace ITEvent
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual MSXML2.IXMLDOMDocument3 GetXMLDocument([Optional, DefaultParameterValue(false), In, Out] ref bool bForPersist);
+
+        public virtual extern event __itIncdVictimBO_GetFieldValueEventHandler GetFieldValue;
+        public virtual extern event __itIncdVictimBO_ItemRemovedEventHandler ItemRemoved;
+        public virtual extern event __itIncdVictimBO_PrimaryStatusChangedEventHandler PrimaryStatusChanged;
     }
 }

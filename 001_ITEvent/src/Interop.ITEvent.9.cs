@@ -430,6 +430,11 @@ namespace ITEvent
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([Optional] [DefaultParameterValue(false)] [In, Out] ref bool bForPersist);
+
+        public virtual extern event __itIncidentBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itIncidentBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itIncidentBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itIncidentBO_SaveFailedEventHandler SaveFailed;
     }
     
     /// <summary>

@@ -273,6 +273,12 @@ namespace ITEvent
 		{
 			System.GC.SuppressFinalize(this) ;
 		}
+
+		// The events of __itFieldContactBO_Event, implemented by the add_ and remove_ methods above.
+		event __itFieldContactBO_DeleteCompletedEventHandler __itFieldContactBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+		event __itFieldContactBO_DeleteFailedEventHandler __itFieldContactBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+		event __itFieldContactBO_SaveCompletedEventHandler __itFieldContactBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+		event __itFieldContactBO_SaveFailedEventHandler __itFieldContactBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
 	}
 	#endregion
 	#region Event __itWarrantBO_SinkHelper
@@ -508,6 +514,12 @@ namespace ITEvent
 		{
 			System.GC.SuppressFinalize(this) ;
 		}
+
+		// The events of __itWarrantBO_Event, implemented by the add_ and remove_ methods above.
+		event __itWarrantBO_DeleteCompletedEventHandler __itWarrantBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+		event __itWarrantBO_DeleteFailedEventHandler __itWarrantBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+		event __itWarrantBO_SaveCompletedEventHandler __itWarrantBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+		event __itWarrantBO_SaveFailedEventHandler __itWarrantBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
 	}
 	#endregion
 	#region Event __itIncdVictimBO_SinkHelper
@@ -705,6 +717,11 @@ namespace ITEvent
 		{
 			System.GC.SuppressFinalize(this) ;
 		}
+
+		// The events of __itIncdVictimBO_Event, implemented by the add_ and remove_ methods above.
+		event __itIncdVictimBO_GetFieldValueEventHandler __itIncdVictimBO_Event.GetFieldValue { add { add_GetFieldValue(value); } remove { remove_GetFieldValue(value); } }
+		event __itIncdVictimBO_ItemRemovedEventHandler __itIncdVictimBO_Event.ItemRemoved { add { add_ItemRemoved(value); } remove { remove_ItemRemoved(value); } }
+		event __itIncdVictimBO_PrimaryStatusChangedEventHandler __itIncdVictimBO_Event.PrimaryStatusChanged { add { add_PrimaryStatusChanged(value); } remove { remove_PrimaryStatusChanged(value); } }
 	}
 	#endregion
 }

@@ -421,5 +421,8 @@ namespace ITEvent
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: global::System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Interface)]
 		public virtual extern global::MSXML2.IXMLDOMDocument3 GetXMLDocument([global::System.Runtime.InteropServices.InAttribute()][global::System.Runtime.InteropServices.OutAttribute()][global::System.Runtime.InteropServices.OptionalAttribute][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] ref bool bForPersist);
+
+		public virtual extern event __itIncdSuspectBO_GetFieldValueEventHandler GetFieldValue;
+		public virtual extern event __itIncdSuspectBO_PrimaryStatusChangedEventHandler PrimaryStatusChanged;
 	}
 }

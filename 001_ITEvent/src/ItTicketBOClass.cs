@@ -184,5 +184,10 @@ namespace ITEvent {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ColumnChanged([In] [MarshalAs(UnmanagedType.Interface)] _itColumn col, [In] [MarshalAs(UnmanagedType.Struct)] object oldValue, [In] [MarshalAs(UnmanagedType.Struct)] object newValue);
+
+        public virtual extern event __itTicketBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itTicketBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itTicketBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itTicketBO_SaveFailedEventHandler SaveFailed;
     }
 }

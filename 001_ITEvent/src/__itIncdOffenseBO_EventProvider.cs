@@ -425,8 +425,22 @@ namespace ITEvent
 		//
 		public void Dispose()
 		{
-			Finalize();
+			if (m_ConnectionPoint != null)
+			{
+				foreach (__itIncdOffenseBO_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 			GC.SuppressFinalize(this);
 		}
+
+		// The events of __itIncdOffenseBO_Event, implemented by the add_ and remove_ methods above.
+		event __itIncdOffenseBO_IndexChangedEventHandler __itIncdOffenseBO_Event.IndexChanged { add { add_IndexChanged(value); } remove { remove_IndexChanged(value); } }
+		event __itIncdOffenseBO_ItemAddedEventHandler __itIncdOffenseBO_Event.ItemAdded { add { add_ItemAdded(value); } remove { remove_ItemAdded(value); } }
+		event __itIncdOffenseBO_CanRemoveItemEventHandler __itIncdOffenseBO_Event.CanRemoveItem { add { add_CanRemoveItem(value); } remove { remove_CanRemoveItem(value); } }
+		event __itIncdOffenseBO_ItemRemovedEventHandler __itIncdOffenseBO_Event.ItemRemoved { add { add_ItemRemoved(value); } remove { remove_ItemRemoved(value); } }
+		event __itIncdOffenseBO_PrimaryStatusChangedEventHandler __itIncdOffenseBO_Event.PrimaryStatusChanged { add { add_PrimaryStatusChanged(value); } remove { remove_PrimaryStatusChanged(value); } }
 	}
 }

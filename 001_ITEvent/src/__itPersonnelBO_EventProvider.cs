@@ -363,10 +363,23 @@ namespace ITEvent
 		//
 		public void Dispose()
 		{
-			Finalize();
+			if (m_ConnectionPoint != null)
+			{
+				foreach (__itPersonnelBO_SinkHelper helper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 			// Cleanup has already run at this point, so the finalizer is suppressed to keep it
 			// from running a second time.
 			GC.SuppressFinalize(this);
 		}
+
+		// The events of __itPersonnelBO_Event, implemented by the add_ and remove_ methods above.
+		event __itPersonnelBO_DeleteCompletedEventHandler __itPersonnelBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+		event __itPersonnelBO_DeleteFailedEventHandler __itPersonnelBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+		event __itPersonnelBO_SaveCompletedEventHandler __itPersonnelBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+		event __itPersonnelBO_SaveFailedEventHandler __itPersonnelBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
 	}
 }

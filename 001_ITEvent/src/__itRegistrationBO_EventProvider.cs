@@ -353,7 +353,14 @@ namespace ITEvent
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            if (m_ConnectionPoint != null)
+            {
+                foreach (__itRegistrationBO_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -366,5 +366,11 @@ namespace ITEvent
         /// Only suppresses finalization; helpers that are still advised stay advised.
         /// </summary>
         public void Dispose() { GC.SuppressFinalize(this); }
+
+        // The events of __itTicketBO_Event, implemented by the add_ and remove_ methods above.
+        event __itTicketBO_DeleteCompletedEventHandler __itTicketBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itTicketBO_DeleteFailedEventHandler __itTicketBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itTicketBO_SaveCompletedEventHandler __itTicketBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itTicketBO_SaveFailedEventHandler __itTicketBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 }

@@ -362,5 +362,11 @@ namespace ITEvent {
         /// Does nothing beyond suppressing finalization; registered handlers stay advised.
         /// </summary>
         public void Dispose() { GC.SuppressFinalize(this); }
+
+        // The events of __itCitationBO_Event, implemented by the add_ and remove_ methods above.
+        event __itCitationBO_DeleteCompletedEventHandler __itCitationBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itCitationBO_DeleteFailedEventHandler __itCitationBO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itCitationBO_SaveCompletedEventHandler __itCitationBO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itCitationBO_SaveFailedEventHandler __itCitationBO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 }

@@ -426,5 +426,11 @@ namespace ITEvent
         /// Suppresses finalization only; advised helpers remain advised after this call.
         /// </summary>
         public void Dispose() { GC.SuppressFinalize(this); }
+
+        // The events of __itK9BO_Event, implemented by the add_ and remove_ methods above.
+        event __itK9BO_DeleteCompletedEventHandler __itK9BO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
+        event __itK9BO_DeleteFailedEventHandler __itK9BO_Event.DeleteFailed { add { add_DeleteFailed(value); } remove { remove_DeleteFailed(value); } }
+        event __itK9BO_SaveCompletedEventHandler __itK9BO_Event.SaveCompleted { add { add_SaveCompleted(value); } remove { remove_SaveCompleted(value); } }
+        event __itK9BO_SaveFailedEventHandler __itK9BO_Event.SaveFailed { add { add_SaveFailed(value); } remove { remove_SaveFailed(value); } }
     }
 }

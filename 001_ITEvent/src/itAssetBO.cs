@@ -6,6 +6,7 @@ namespace ITEvent
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+#if false // second copy of _itAssetBO; the build uses 263_Interop.ITEventArchitect.cs
     /// <summary>
     /// DualPurpose Interface _itAssetBO
     /// </summary>
@@ -82,13 +83,21 @@ namespace ITEvent
         [DispId(0x6003002d)]
         string AssetLocation();
     }
+#endif
 
     /// <summary>
     /// Event Interface __itAssetBO_Event
     /// </summary>
+    [ComEventInterface(typeof(__itAssetBO), typeof(__itAssetBO_EventProvider))]
     [TypeLibType((short) 0x10), Guid("8C57C294-76CF-46FC-B007-F3F8E17418F1"), CompilerGenerated]
     public interface __itAssetBO_Event
     {
+        event __itAssetBO_DeleteCompletedEventHandler DeleteCompleted;
+        event __itAssetBO_DeleteFailedEventHandler DeleteFailed;
+        event __itAssetBO_SaveCompletedEventHandler SaveCompleted;
+        event __itAssetBO_SaveFailedEventHandler SaveFailed;
+        event __itAssetBO_VendorSaveCompletedEventHandler VendorSaveCompleted;
+        event __itAssetBO_VendorSaveFailedEventHandler VendorSaveFailed;
     }
 
     /// <summary>
@@ -188,5 +197,12 @@ namespace ITEvent
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 GetXMLDocument([Optional, In, Out, DefaultParameterValue(false)] ref bool bForPersist);
+
+        public virtual extern event __itAssetBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itAssetBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itAssetBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itAssetBO_SaveFailedEventHandler SaveFailed;
+        public virtual extern event __itAssetBO_VendorSaveCompletedEventHandler VendorSaveCompleted;
+        public virtual extern event __itAssetBO_VendorSaveFailedEventHandler VendorSaveFailed;
     }
 }

@@ -71,5 +71,10 @@ namespace ITEvent
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Out()][System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] ref bool bForPersist);
+
+        public virtual extern event __itDailyLogBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itDailyLogBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itDailyLogBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itDailyLogBO_SaveFailedEventHandler SaveFailed;
     }
 }

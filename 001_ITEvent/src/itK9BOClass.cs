@@ -71,5 +71,10 @@ namespace ITEvent
       [MethodImpl(MethodImplOptions.InternalCall)]
       [return: MarshalAs(UnmanagedType.Interface)]
       public virtual extern IXMLDOMDocument3 GetXMLDocument([DefaultParameterValue(false), Optional] [In] [Out] ref bool bForPersist);
+
+      public virtual extern event __itK9BO_DeleteCompletedEventHandler DeleteCompleted;
+      public virtual extern event __itK9BO_DeleteFailedEventHandler DeleteFailed;
+      public virtual extern event __itK9BO_SaveCompletedEventHandler SaveCompleted;
+      public virtual extern event __itK9BO_SaveFailedEventHandler SaveFailed;
   }
 }

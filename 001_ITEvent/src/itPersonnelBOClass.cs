@@ -50,5 +50,10 @@ namespace ITEvent
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IXMLDOMDocument3 GetXMLDocument([Out][In][Optional][DefaultParameterValue(false)] ref bool bForPersist);
+
+		public virtual extern event __itPersonnelBO_DeleteCompletedEventHandler DeleteCompleted;
+		public virtual extern event __itPersonnelBO_DeleteFailedEventHandler DeleteFailed;
+		public virtual extern event __itPersonnelBO_SaveCompletedEventHandler SaveCompleted;
+		public virtual extern event __itPersonnelBO_SaveFailedEventHandler SaveFailed;
 	}
 }

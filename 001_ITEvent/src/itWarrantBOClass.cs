@@ -94,5 +94,10 @@ namespace ITEvent
         public virtual extern MSXML2.IXMLDOMDocument3 GetXMLDocument([In, Out, Optional, DefaultParameterValue(false)] ref bool bForPersist);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Refresh();
+
+        public virtual extern event __itWarrantBO_DeleteCompletedEventHandler DeleteCompleted;
+        public virtual extern event __itWarrantBO_DeleteFailedEventHandler DeleteFailed;
+        public virtual extern event __itWarrantBO_SaveCompletedEventHandler SaveCompleted;
+        public virtual extern event __itWarrantBO_SaveFailedEventHandler SaveFailed;
     }
 }

@@ -60,6 +60,22 @@ namespace ComEvents
 			agency.SaveCompleted -= agencySaved2;
 			RemoveLast(() => agency.DeleteFailed -= agencyDeleteFailed, agencyObject, agencyIid);
 
+			Console.WriteLine("ITEvent itTicketBO");
+			ComEventSource ticketObject = new ComEventSource();
+			Guid ticketIid = SourceIid<ITEvent.__itTicketBO_Event>();
+			ITEvent.__itTicketBO_Event ticket = Provider<ITEvent.__itTicketBO_Event>(ticketObject);
+			ITEvent.__itTicketBO_SaveCompletedEventHandler ticketSaved1 = saved => Console.WriteLine("  SaveCompleted handler 1: {0}", saved);
+			ITEvent.__itTicketBO_SaveCompletedEventHandler ticketSaved2 = saved => Console.WriteLine("  SaveCompleted handler 2: {0}", saved);
+			ITEvent.__itTicketBO_DeleteFailedEventHandler ticketDeleteFailed = failed => Console.WriteLine("  DeleteFailed handler: {0}", failed);
+			ticket.SaveCompleted += ticketSaved1;
+			ticket.SaveCompleted += ticketSaved2;
+			ticket.DeleteFailed += ticketDeleteFailed;
+			ticketObject.Raise(ticketIid, "SaveCompleted", "ticket T-88 saved");
+			ticketObject.Raise(ticketIid, "DeleteFailed", "ticket T-88 is closed");
+			ticket.SaveCompleted -= ticketSaved1;
+			ticket.SaveCompleted -= ticketSaved2;
+			RemoveLast(() => ticket.DeleteFailed -= ticketDeleteFailed, ticketObject, ticketIid);
+
 			Console.WriteLine("ITServer itIncidentPersist");
 			ComEventSource incidentObject = new ComEventSource();
 			Guid incidentIid = SourceIid<ITServer.__itIncidentPersist_Event>();

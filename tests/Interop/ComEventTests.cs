@@ -35,6 +35,31 @@ namespace Tests.Interop
 		}
 
 		[Fact]
+		public void ITEventTicketEventsReachTheirHandlers()
+		{
+			ComEventSource com = new ComEventSource();
+			var iid = SourceIid<ITEvent.__itTicketBO_Event>();
+			ITEvent.__itTicketBO_Event events = Provider<ITEvent.__itTicketBO_Event>(com);
+			var got = new List<string>();
+			ITEvent.__itTicketBO_SaveCompletedEventHandler first = ticket => got.Add("first " + ticket);
+			events.SaveCompleted += first;
+			events.SaveCompleted += ticket => got.Add("second " + ticket);
+			events.DeleteFailed += ticket => got.Add("failed " + ticket);
+			com.Raise(iid, "SaveCompleted", "T1");
+			Assert.Equal(new[] { "first T1", "second T1" }, got);
+
+			int[] cookies = com.Sinks(iid).Keys.ToArray();
+			events.SaveCompleted -= ticket => got.Add("never added");
+			Assert.Equal(cookies, com.Sinks(iid).Keys);
+			events.SaveCompleted -= first;
+			Assert.Equal(cookies.Skip(1), com.Sinks(iid).Keys);
+			got.Clear();
+			com.Raise(iid, "SaveCompleted", "T2");
+			com.Raise(iid, "DeleteFailed", "closed");
+			Assert.Equal(new[] { "second T2", "failed closed" }, got);
+		}
+
+		[Fact]
 		public void ITServerIncidentPersistEventsReachTheirHandlers()
 		{
 			ComEventSource com = new ComEventSource();
