@@ -98,6 +98,12 @@ namespace IXNEBEX
 		string key;
 
 		//-----------------------------------------------------------------------
+		public KeyLicense(KeyLicenseProvider parent, string key)
+		{
+			this.parent = parent;
+			this.key = key;
+		}
+		//-----------------------------------------------------------------------
 		public override string LicenseKey
 		{
 			get

@@ -14,6 +14,27 @@ namespace IXNEBEX
 		public int LargeChange;
 		public int CurrentValue;
 
+		public ScrollBarConfig(int start, int maximum, int largeChange, int current)
+		{
+			StartValue = start;
+			MaximumValue = maximum;
+			LargeChange = largeChange;
+			CurrentValue = current;
+		}
+
+		// equal when all four values are
+		public override bool Equals(object obj)
+		{
+			ScrollBarConfig cfg = obj as ScrollBarConfig;
+			return cfg != null && cfg.StartValue == StartValue && cfg.MaximumValue == MaximumValue
+				&& cfg.LargeChange == LargeChange && cfg.CurrentValue == CurrentValue;
+		}
+
+		public override int GetHashCode()
+		{
+			return StartValue ^ (MaximumValue << 8) ^ (LargeChange << 16) ^ CurrentValue;
+		}
+
 		public void ApplyTo(System.Windows.Forms.ScrollBar scroller)
 		{
 			// initialize scroller

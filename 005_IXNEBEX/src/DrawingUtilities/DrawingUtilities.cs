@@ -619,13 +619,13 @@ namespace IXNEBEX.DrawingUtilities
 		public static Image CaptureCursor(Graphics dc, Cursor aktCu)
 		{
 			Bitmap img;
-			// The bitmap takes its pixel format from dc and the size of the cursor. The caller
-			// owns the returned image and must dispose it.
-			img = new Bitmap(aktCu.Size.Width, aktCu.Size.Height, dc);
+			// The bitmap takes its pixel format from dc and the system cursor size (Mono reports
+			// Size 0 for its standard cursors). The caller owns the returned image and must dispose it.
+			img = new Bitmap(SystemInformation.CursorSize.Width, SystemInformation.CursorSize.Height, dc);
 			Graphics gra;
 			gra = Graphics.FromImage(img);
 			Rectangle rc;
-			rc = Rectangle.FromLTRB(0, 0, aktCu.Size.Width, aktCu.Size.Height);
+			rc = Rectangle.FromLTRB(0, 0, SystemInformation.CursorSize.Width, SystemInformation.CursorSize.Height);
 			aktCu.Draw(gra, rc);
 			gra.Dispose();
 			return img;

@@ -153,6 +153,12 @@ namespace IXNEBEX.DrawingUtilities
 		{
 			base.CaptureScreen(dc, rcI);
 		}
+		// repaints the cached image into rcI, then outlines the selection
+		public void CaptureScreen2(System.Drawing.Graphics dc, Rectangle rcI, Rectangle selection)
+		{
+			RepaintDtOnDc(dc, rcI);
+			DrawOutline(dc, selection);
+		}
 		protected void DrawOutline(Graphics dc, Rectangle rc)
 		{
 			if (isInvalidated) return;

@@ -74,6 +74,21 @@ namespace IXNEBEX.SyraLia
 		private int verticalScrollMargin;
 
 		/// <summary>
+		/// scrollBarSize is the room one scroll bar takes from the other direction.
+		/// </summary>
+		public ImageViewport(int scrollBarSize)
+		{
+			ZoomFactor = 1.0;
+			BaseScrollStep = 3.0;
+			ScrollStep = BaseScrollStep;
+			MaxScrollStep = 100.0;
+			ScrollAcceleration = 1.1;
+			ScrollRepeatInterval = 200;
+			horizontalScrollMargin = scrollBarSize;
+			verticalScrollMargin = scrollBarSize;
+		}
+
+		/// <summary>
 		/// Draws a raised 3D box with a small etched white square at its centre. An empty or
 		/// negative width draws nothing.
 		/// </summary>
@@ -424,7 +439,7 @@ namespace IXNEBEX.SyraLia
 
 			// The selection is clamped and shifted into the zoomed image before the corners are
 			// converted, so points in the centring margin map onto the image edge.
-			ClampSelectionToImage(window);
+			ClampSelectionToImage(ref window);
 			// compute the size of the marked zoom-area. Already zoomed.
 			window.OffsetRect(-this.CenteringOffset.Left, -CenteringOffset.Top);
 			
@@ -760,6 +775,46 @@ namespace IXNEBEX.SyraLia
 		{
 			return this.ZoomedImageRect.Height;
 		}
+		/// <summary>
+		/// The visible part of the zoomed image, and the whole zoomed size
+		/// </summary>
+		public CRect Picture
+		{
+			get { return GetViewportImageRect(); }
+		}
+		public double TotalPictureWidth()
+		{
+			return this.ZoomedImageRect.Width;
+		}
+		public double TotalPictureHeight()
+		{
+			return this.ZoomedImageRect.Height;
+		}
+		/// <summary>
+		/// Offset of the visible part from the left/top of the zoomed image; the approximate
+		/// ones are truncated to whole units.
+		/// </summary>
+		public double TileOffsetRight
+		{
+			get { return this.HorizontalScroll - this.MinScrollX(); }
+		}
+		public double TileOffsetBottom
+		{
+			get { return this.VerticalScroll - this.MinScrollY(); }
+		}
+		public double ApproximateTileOffsetRight()
+		{
+			return (int)TileOffsetRight;
+		}
+		public double ApproximateTileOffsetBottom()
+		{
+			return (int)TileOffsetBottom;
+		}
+		// scrolls the visible part to start at x/y of the zoomed image
+		public bool SetPixelOffsets(int x, int y)
+		{
+			return ScrollToPosition(x, y);
+		}
 		#endregion
 
 		public CRect GetVisibleImageRegion(ref CRect visrect)
@@ -927,7 +982,7 @@ namespace IXNEBEX.SyraLia
 		/// On an axis without a scrollbar, the selection is clamped to the drawn image. A selection
 		/// that collapses to zero width or height is widened to the whole image on that axis.
 		/// </summary>
-		public bool ClampSelectionToImage(CRectd rect)
+		public bool ClampSelectionToImage(ref CRectd rect)
 		{
 			// restrict visible area to part of the window-clientarea
 			CRect crect = new CRect(CenteringOffset.Left, CenteringOffset.Top, CenteringOffset.Left+(int)GetZoomedWidth(), CenteringOffset.Top+(int)GetZoomedHeight());

@@ -14,6 +14,47 @@ namespace IXNEBEX.SyraLia
 		private RegistryLicense m_internalLicense;
 		private string m_theRealKey;
 	
+		/*! \brief design time: the key registered on this machine; run time: none until SetKey
+		 */
+		public LicenseManager(bool designMode)
+		{
+			if (designMode)
+			{
+				string key = RegistryLicense.ReadRegisteredKey();
+				if (ApplyKey(key))
+					m_keyValid = CreateTrialKey(key);
+			}
+			else
+				ApplyKey(null);
+		}
+
+		/*! \brief set the persistable key (SysKey); anything that does not decode is invalid
+		 */
+		public void SetKey(string key)
+		{
+			string realKey = null;
+			try
+			{
+				realKey = ReceiveTrialKey(key);
+			}
+			catch (Exception)
+			{
+			}
+			if (ApplyKey(realKey))
+				m_keyValid = key;
+		}
+
+		// builds the license for key; a rejected key leaves an unlicensed one
+		private bool ApplyKey(string key)
+		{
+			Dispose();
+			m_internalLicense = new RegistryLicense(new LicensedControlProvider(), key);
+			bool valid = IsKeyValid(key);
+			if (m_internalLicense == null)
+				m_internalLicense = new RegistryLicense(new LicensedControlProvider(), null);
+			return valid;
+		}
+
 		public void Dispose()
 		{
 			// Nulled after disposal so repeated Dispose calls are harmless.

@@ -100,8 +100,52 @@ namespace IXNEBEX.SyraLia {
             base.Dispose(disposing);
         }
 
+        public SyraLia()
+        {
+            doInit();
+        }
+
+        // creates the parts with the defaults of the properties
         void doInit()
         {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint, true);
+            fBorder = new Border();
+            fGradientDrawer = new GradientDrawer();
+            fDrawingQuality = new DrawingQuality();
+            fPictureInfo = new PictureInfo();
+            ViewGeometry = new FrameLayout(this);
+            ViewGeometry.RightWidth = SystemInformation.VerticalScrollBarWidth;
+            ViewGeometry.BottomHeight = SystemInformation.VerticalScrollBarWidth;
+            Viewport = new ImageViewport(SystemInformation.VerticalScrollBarWidth);
+            fImageSession = new ImageSession(this);
+            fZoomer = new AspectRatioPainter(this);
+
+            fPicPosition = ixnebexPosition.CC;
+            fPicStretch = ixnebexStretch.None;
+            fPicKeepAspect = true;
+            fPictureIsTransparent = true;
+            fBackgroundPicPosition = ixnebexPosition.LU;
+            fBackgroundPicStretch = ixnebexStretch.RepeatTexture;
+            fBackgroundColorOn = true;
+            fMoveWithPreview = true;
+            fEnableKeyboardHandling = true;
+            fClipboard = true;
+            fPreviewScrollWindow = true;
+            fPreviewScrollWindowSize = new Size(100, 100);
+            fHyperlinkURL = "";
+
+            // no cursor art: standard cursors
+            CursorHyperlink = Cursors.Hand;
+            CursorPan = Cursors.SizeAll;
+            CursorZoomIn = Cursors.UpArrow;
+            CursorZoomOut = Cursors.PanSouth;
+            CursorZoomWindow = Cursors.Cross;
+            CursorZoomFit = Cursors.SizeNWSE;
+            CursorZoom100 = Cursors.Arrow;
+            CursorHelp = Cursors.Help;
+            CursorNoDrop = Cursors.No;
+            CursorHand = Cursors.Hand;
+            CursorDefault = Cursors.Default;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -186,7 +230,7 @@ namespace IXNEBEX.SyraLia {
         private void DrawBackground(Graphics dc, CRect rc)
         {
             // check gradient
-            if (fGradientDrawer.Style != GradientStyle.None)
+            if (fGradientDrawer.Style != ixnebexGradient.None)
             {
                 fGradientDrawer.DrawGradientToDc(dc, rc);
                 return;
@@ -209,7 +253,7 @@ namespace IXNEBEX.SyraLia {
                 }
                 else
                 {
-                    DrawPicCore(dc, rc, true, Rectangle.Empty /*sourceRect*/, this.BackgroundImage, fBackgroundPicStretch, fBackgroundPicPosition, fBackgroundPicKeepAspect, false, false, this.BackColor, false);
+                    DrawPicCore(dc, rc, false, Rectangle.Empty /*sourceRect*/, this.BackgroundImage, fBackgroundPicStretch, fBackgroundPicPosition, fBackgroundPicKeepAspect, false, false, this.BackColor, false);
                 }
             }
         }
@@ -2241,7 +2285,7 @@ namespace IXNEBEX.SyraLia {
 					DrawPicContent(dc, rcDest, true, srcRect.ToRectangle() /*sourceRect*/);
 				}
 			}
-			else if(fGradientDrawer.Style == GradientStyle.None)
+			else if(fGradientDrawer.Style == ixnebexGradient.None)
 			{
 				DrawPicContent(dc, rcDest, false, Rectangle.Empty /*sourceRect*/);
 			}
@@ -2272,15 +2316,14 @@ namespace IXNEBEX.SyraLia {
             IDataObject iData = System.Windows.Forms.Clipboard.GetDataObject();
             if (iData.GetDataPresent(DataFormats.Dib))  // image is a device-independent bitmap
             {
-                // Dib data is taken first, then a bitmap handle. Any other clipboard content
-                // leaves the picture unchanged. Assigning through Picture disposes the current
-                // image.
-                this.Picture = (System.Drawing.Image)iData.GetData(DataFormats.Dib);
+                // Dib data is taken first, then a bitmap; both are read back as a Bitmap. Any other
+                // clipboard content leaves the picture unchanged. Assigning through Picture
+                // disposes the current image.
+                this.Picture = (System.Drawing.Image)iData.GetData(DataFormats.Bitmap);
             }
             else if (iData.GetDataPresent(DataFormats.Bitmap))
             {
-                IntPtr p = (IntPtr)iData.GetData(DataFormats.Bitmap);
-                this.Picture = Image.FromHbitmap(p);
+                this.Picture = (System.Drawing.Image)iData.GetData(DataFormats.Bitmap);
             }
         }
 

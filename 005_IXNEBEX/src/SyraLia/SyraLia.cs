@@ -40,6 +40,15 @@ namespace IXNEBEX.SyraLia
 		}
 
 		/// <summary>
+		/// Preview of the picture of ctrl
+		/// </summary>
+		public PreviewForm(SyraLia ctrl)
+		{
+			m_imgPreviewCtrl = ctrl;
+			InitializeComponent();
+		}
+
+		/// <summary>
 		/// Initialization
 		/// </summary>
 		private void InitializeComponent()
@@ -228,17 +237,17 @@ namespace IXNEBEX.SyraLia
 			// Ratios between the picture size and the total viewport size, used to map preview
 			// pixels to picture coordinates.
 			double wZoom = m_imgPreviewCtrl.Viewport.Picture.Height
-				/ m_imgPreviewCtrl.Viewport.TotalPictureWidth();
-			double hZoom = m_imgPreviewCtrl.Viewport.Picture.Width
 				/ m_imgPreviewCtrl.Viewport.TotalPictureHeight();
+			double hZoom = m_imgPreviewCtrl.Viewport.Picture.Width
+				/ m_imgPreviewCtrl.Viewport.TotalPictureWidth();
 
 			// Größe des angezeigtren Bildausschnittes
 			selectWidth = (int)(rcWindow.Width * hZoom);
 			selectHeight = (int)(rcWindow.Height * wZoom);
 
 			// Faktor zum Umrechnen der Koordinaten vom Preview nach hMm holen
-			double xFakt = m_imgPreviewCtrl.Viewport.TotalPictureHeight() / rcWindow.Width;
-			double yFakt = m_imgPreviewCtrl.Viewport.TotalPictureWidth() / rcWindow.Height;
+			double xFakt = m_imgPreviewCtrl.Viewport.TotalPictureWidth() / rcWindow.Width;
+			double yFakt = m_imgPreviewCtrl.Viewport.TotalPictureHeight() / rcWindow.Height;
 			// Position des Ausschnittes im Bitmap ist also
 			int xPos = x - rcWindow.Left;
 			int yPos = y - rcWindow.Top;

@@ -24,7 +24,12 @@ namespace IXNEBEX.SyraLia
 		private bool boolExtendedContextMenu = false;
 		private PenRectanglePainter rectanglePainter;
 		private PenLinePainter linePainter;
+		private Point anchorPoint;		// where the left button went down
 
+		public AspectRatioPainter(SyraLia parent)
+		{
+			objectParent = parent;
+		}
 		//----------------------------------------------------------------------------------------------
 		protected void DrawAspectFit(Graphics dc, ref CRect rcInside, ref CRect rcArea, bool paint, Brush pb)
 		{
@@ -80,6 +85,87 @@ namespace IXNEBEX.SyraLia
 			{
 				rcInside = global::IXNEBEX.DrawingUtilities.CRect.FromLTRB(rcFill.Left, rcFill.Top, rcFill.Right, rcFill.Bottom);
 			}
+		}
+		//----------------------------------------------------------------------------------------------
+		// Starts the current command at the mouse; true if a command is set.
+		// ZoomWindow and Move go on while the button is down (Visible); ZoomPlus and ZoomMinus zoom
+		// one step, keeping the clicked image point in the centre.
+		//----------------------------------------------------------------------------------------------
+		public bool OnLButtonDown(MouseEventArgs e, Graphics dc, CRect rcDraw)
+		{
+			if (Command == ixnebexCommand.None)
+				return false;
+			anchorPoint = new Point(e.X, e.Y);
+			if (Command == ixnebexCommand.ZoomWindow || Command == ixnebexCommand.Move)
+			{
+				Visible = true;
+				return true;
+			}
+			double xim = 0, yim = 0;
+			objectParent.Viewport.ViewToImagePoint(e.X - rcDraw.Left, e.Y - rcDraw.Top, ref xim, ref yim, true);
+			double newZoom;
+			objectParent.TryGetZoomStep(Command == ixnebexCommand.ZoomPlus, out newZoom);
+			objectParent.ZoomFactor = newZoom;
+			objectParent.ScrollToPicPos((int)xim, (int)yim);
+			objectParent.OnZoomFactorChanged(EventArgs.Empty);
+			return true;
+		}
+		//----------------------------------------------------------------------------------------------
+		// ZoomWindow: repaints and shows the selection fitted to the aspect ratio of the view.
+		// Move: scrolls by the distance the mouse moved.
+		//----------------------------------------------------------------------------------------------
+		public bool OnMouseMove(MouseEventArgs e, Graphics dc, CRect rcDraw)
+		{
+			if (!Visible)
+				return false;
+			if (Command == ixnebexCommand.Move)
+			{
+				objectParent.Viewport.ScrollBy(anchorPoint.X - e.X, anchorPoint.Y - e.Y);
+				anchorPoint = new Point(e.X, e.Y);
+				objectParent.UpdateScrollState();
+				objectParent.Redraw();
+				return true;
+			}
+			objectParent.DrawPic(dc, objectParent.ClientRectangle);
+			CRect rcSel = CRect.FromLTRB(anchorPoint.X, anchorPoint.Y, e.X, e.Y);
+			SolidBrush pb = new SolidBrush(Color.FromArgb(96, SystemColors.Highlight));
+			DrawAspectFit(dc, ref rcSel, ref rcDraw, true, pb);
+			pb.Dispose();
+			return true;
+		}
+		//----------------------------------------------------------------------------------------------
+		// ZoomWindow: zooms to the fitted selection. The command stays set until aborted.
+		//----------------------------------------------------------------------------------------------
+		public bool OnLButtonUp(MouseEventArgs e, Graphics dc, CRect rcDraw)
+		{
+			if (!Visible)
+				return false;
+			Visible = false;
+			if (Command == ixnebexCommand.ZoomWindow)
+			{
+				CRect rcSel = CRect.FromLTRB(anchorPoint.X, anchorPoint.Y, e.X, e.Y);
+				DrawAspectFit(dc, ref rcSel, ref rcDraw, false, null);
+				// view coordinates start at the drawing area
+				CRectd window = CRectd.FromLTRB(rcSel.Left - rcDraw.Left, rcSel.Top - rcDraw.Top,
+					rcSel.Right - rcDraw.Left, rcSel.Bottom - rcDraw.Top);
+				objectParent.Viewport.ZoomWindow(ref window);
+				objectParent.RepositionControls();
+				objectParent.OnZoomFactorChanged(EventArgs.Empty);
+			}
+			objectParent.Redraw();
+			return true;
+		}
+		//----------------------------------------------------------------------------------------------
+		// true if a command was set
+		//----------------------------------------------------------------------------------------------
+		public bool OnAbort(Graphics dc, CRect rcDraw)
+		{
+			bool ret = (Command != ixnebexCommand.None);
+			if (Visible)
+				objectParent.Invalidate();
+			Command = ixnebexCommand.None;
+			Visible = false;
+			return ret;
 		}
 		//----------------------------------------------------------------------------------------------
 	}

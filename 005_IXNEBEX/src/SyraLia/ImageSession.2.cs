@@ -1,0 +1,27 @@
+namespace IXNEBEX.SyraLia
+{
+	using IXNEBEX.DrawingUtilities;
+
+	//---------------------------------------------------------------------
+	internal partial class ImageSession
+	{
+		public ImageSession(global::IXNEBEX.SyraLia.SyraLia parent)
+		{
+			objectParent = parent;
+		}
+		//-------------------------------------------------------------------------------------
+		// creates the preview window on first use
+		private void GetJPEGOptions()
+		{
+			if (options == null)
+				options = new PreviewForm(objectParent);
+		}
+		//-------------------------------------------------------------------------------------
+		// true inside the corner square that opens the preview window
+		public bool HitTest(int x, int y)
+		{
+			CRect rc = objectParent.ViewGeometry.GetQuartetRect(new CRect(objectParent.ClientRectangle));
+			return x >= rc.Left && x < rc.Right && y >= rc.Top && y < rc.Bottom;
+		}
+	}
+}
