@@ -998,8 +998,10 @@ namespace IXNEBEX.SyraLia {
                 fHScrollBar.Visible = false;
                 fHScrollBar.Name = "hScrollBar";
                 this.Controls.Add(fHScrollBar);
+                // No ValueChanged handler writes the value back: Mono's ScrollBar sets its clamped
+                // value again after ValueChanged, so the two would undo each other without end.
+                // ScrollHandler hands the viewport's value back in se.NewValue instead.
                 fHScrollBar.Scroll += new ScrollEventHandler(ScrollHandler);
-                fHScrollBar.ValueChanged += new EventHandler(ScrollHandlerHorzValueChanged);
             }
 
             if (fVScrollBar == null)
@@ -1011,7 +1013,6 @@ namespace IXNEBEX.SyraLia {
                 fVScrollBar.Name = "vScrollBar";
                 this.Controls.Add(fVScrollBar);
                 fVScrollBar.Scroll += new ScrollEventHandler(ScrollHandler);
-                fVScrollBar.ValueChanged += new EventHandler(ScrollHandlerVertValueChanged);
             }
         }
 
@@ -1295,6 +1296,7 @@ namespace IXNEBEX.SyraLia {
                 if (needUpdate)
                 {
                     this.CorrectVertScrollValues();
+                    se.NewValue = fVScrollBar.Value;
                     this.Redraw();
                 }
             }
@@ -1330,6 +1332,7 @@ namespace IXNEBEX.SyraLia {
                 if (needUpdate)
                 {
                     this.CorrectHorzScrollValues();
+                    se.NewValue = fHScrollBar.Value;
                     this.Redraw();
                 }
             }
@@ -1337,8 +1340,8 @@ namespace IXNEBEX.SyraLia {
 
         protected void ScrollHandlerVertValueChanged(object sender, EventArgs e)
         {
-            // Any value change made elsewhere snaps the bar back to the stored configuration,
-            // clamped to the bar's range. This keeps the thumb in step with the viewport.
+            // Would snap the bar back to the stored configuration; no longer subscribed, see
+            // CreateScrollBars.
             if (fVertScrollBarData != null)
                 fVScrollBar.Value = Math.Max(fVScrollBar.Minimum, Math.Min(fVScrollBar.Maximum, fVertScrollBarData.CurrentValue));
         }
