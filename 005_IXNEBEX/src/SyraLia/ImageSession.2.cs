@@ -20,8 +20,7 @@ namespace IXNEBEX.SyraLia
 		// true inside the corner square that opens the preview window
 		public bool HitTest(int x, int y)
 		{
-			CRect rc = objectParent.ViewGeometry.GetQuartetRect(new CRect(objectParent.ClientRectangle));
-			return x >= rc.Left && x < rc.Right && y >= rc.Top && y < rc.Bottom;
+			return objectParent.ViewGeometry.GetQuartetRect(new CRect(objectParent.ClientRectangle)).ToRectangle().Contains(x, y);
 		}
 	}
 }

@@ -784,11 +784,11 @@ namespace IXNEBEX.SyraLia
 		}
 		public double TotalPictureWidth()
 		{
-			return this.ZoomedImageRect.Width;
+			return GetZoomedWidth();
 		}
 		public double TotalPictureHeight()
 		{
-			return this.ZoomedImageRect.Height;
+			return GetZoomedHeight();
 		}
 		/// <summary>
 		/// Offset of the visible part from the left/top of the zoomed image; the approximate
