@@ -382,6 +382,14 @@ namespace BelriTo
 
     public interface itUIListItem { }
 
+    public interface CoreImpl { }
+
+    public interface SessionManagerImpl { }
+
+    public interface itPreferences { }
+
+    public enum itReportProtectionLevels { }
+
     [ComImport, Guid("34CDC389-A1F4-4EF9-8794-9CD82D2D2B97"), CoClass(typeof(DateTimeValueClass))]
     public interface DateTimeValue : _DateTimeValue { }
 

@@ -23,7 +23,6 @@ namespace BelriTo {
             /// member.
             /// </summary>
             [DispId(0x68020000)]
-            [MarshalAs(UnmanagedType.Interface)]
             NetworkUtils NetworkUtils { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x68020000)] [return: MarshalAs(UnmanagedType.Interface)] get; }
             
             [MethodImpl(MethodImplOptions.InternalCall)]
