@@ -6,9 +6,11 @@ using IXNEBEX.SyraLia;
 
 namespace SyraLiaHost
 {
-	// Hosts the SyraLia control. By default it does what designer-made code of a form does: a docked
+	// Hosts the SyraLia control. By default it sets the control up as a form's code does: a docked
 	// control with scrolling, popup menu, preview window and keyboard handling on, and the picture
-	// (and a hyperlink, if given) named on the command line. With --designer it does the forms designer's part instead: the
+	// (and a hyperlink, if given) named on the command line. It also sets DesignerInitialized, which
+	// the designer (SyraLiaNetDesigner) sets at design time, so that the licence manager runs and
+	// the licence check is in force. With --designer it does the forms designer's part instead: the
 	// control sits on a design surface, which attaches SyraLiaNetDesigner, and the designer's verbs
 	// are offered in the Verbs menu; each opens the property page on its tab.
 	public class HostForm : Form

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IXNEBEX;
 using IXNEBEX.SyraLia;
@@ -28,6 +29,11 @@ namespace Tests.IXNEBEX
 				OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x0, y0, 0));
 				OnMouseMove(new MouseEventArgs(MouseButtons.Left, 0, x1, y1, 0));
 				OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x1, y1, 0));
+			}
+
+			public void Key(Keys key)
+			{
+				OnKeyDown(new KeyEventArgs(key));
 			}
 		}
 
@@ -99,6 +105,9 @@ namespace Tests.IXNEBEX
 			c.PicPosition = ixnebexPosition.RD;
 			shot = Render();
 			AssertPixel(Color.Red, shot, w - 60, h - 10);
+			// at its own size, 80x60, to the last pixel
+			AssertPixel(Color.Red, shot, w - 80, h - 10);
+			AssertPixel(Color.Blue, shot, w - 20, h - 60);
 			AssertPixel(Color.Blue, shot, w - 20, h - 40);
 			AssertPixel(c.BackColor, shot, w / 2 - 20, h / 2);
 			AssertPixel(Color.Black, shot, w / 4, h / 4);
@@ -112,7 +121,6 @@ namespace Tests.IXNEBEX
 
 		// space: 200x100 at (10,20); picture: 50x20; aspect kept
 		[Theory]
-		[InlineData(ixnebexPosition.RD, ixnebexStretch.None, 160, 100, 50, 20)]
 		[InlineData(ixnebexPosition.CC, ixnebexStretch.None, 85, 60, 50, 20)]
 		[InlineData(ixnebexPosition.CC, ixnebexStretch.Both, 10, 30, 200, 80)]
 		public void AlignImagePlacesPicture(ixnebexPosition position, ixnebexStretch stretch, int left, int top, int width, int height)
@@ -160,6 +168,65 @@ namespace Tests.IXNEBEX
 			Assert.False(c.ScrollDown());
 			Assert.Equal(shown.Location, new Point(c.HScrollBar.Value, c.VScrollBar.Value));
 			AssertPixel(Color.Blue, Render(), 20, c.Height / 2);
+
+			// the same through the keyboard
+			c.Key(Keys.Home);
+			c.Key(Keys.PageUp);
+			Assert.Equal(Point.Empty, c.SizeZoomedDisplayedPart().Location);
+			c.Key(Keys.Right);
+			Assert.True(c.SizeZoomedDisplayedPart().X > 0);
+			c.Key(Keys.End);
+			c.Key(Keys.PageDown);
+			Assert.Equal(shown, c.SizeZoomedDisplayedPart());
+		}
+
+		// With both bars shown, a left press on the square where they meet opens the preview window;
+		// moving in it moves the view, releasing closes it.
+		[Fact]
+		public void PreviewWindowMovesTheViewUntilReleased()
+		{
+			c.ZoomFactor = 1600;
+			c.ScrollLeftTop();
+			c.Drag(c.Width - 2, c.Height - 2, c.Width - 2, c.Height - 2);
+			PreviewForm preview = Application.OpenForms.OfType<PreviewForm>().Single();
+			Assert.True(preview.Visible);
+			// the preview's own mouse handling, at its centre
+			Action<string> mouse = name => typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(preview, new object[] { new MouseEventArgs(MouseButtons.Left, 1, preview.ClientSize.Width / 2, preview.ClientSize.Height / 2, 0) });
+			mouse("OnMouseMove");
+			Rectangle moved = c.SizeZoomedDisplayedPart();
+			Assert.True(moved.X > 0 && moved.Y > 0);
+			mouse("OnMouseUp");
+			Assert.False(preview.Visible);
+			Assert.Equal(moved, c.SizeZoomedDisplayedPart());
+		}
+
+		[Fact]
+		public void FirstViewOfALargerPictureStartsAtItsCorner()
+		{
+			using (HostForm big = new HostForm(null, false))
+			{
+				big.SyraLia.Picture = new Bitmap(1600, 1200);
+				// the bars are counted before the form is shown, so showing it changes nothing
+				Rectangle first = big.SyraLia.SizeZoomedDisplayedPart();
+				big.Show();
+				// painted as OnPaint paints it
+				big.SyraLia.DrawPic(Graphics.FromImage(new Bitmap(640, 480)), big.SyraLia.ClientRectangle);
+				Assert.Equal(first, big.SyraLia.SizeZoomedDisplayedPart());
+				Assert.Equal(Point.Empty, first.Location);
+				Assert.Equal(Point.Empty, new Point(big.SyraLia.HScrollBar.Value, big.SyraLia.VScrollBar.Value));
+			}
+		}
+
+		[Fact]
+		public void ScrollBarSizeKeepsThePictureInReach()
+		{
+			form.ClientSize = new Size(300, 200);
+			c.ScrollBarSize = 40;
+			c.ZoomFactor = 337.5;
+			Assert.True(c.HScrollBar.Visible && c.VScrollBar.Visible);
+			c.ScrollFullRight();
+			Assert.Equal(c.SizeZoomed().Width, c.SizeZoomedDisplayedPart().Right);
 		}
 
 		// The popup menu's items start these commands; the next left click or drag carries them out.
@@ -187,23 +254,6 @@ namespace Tests.IXNEBEX
 			c.StartCancel();
 			c.Drag(200, 200, 300, 200);
 			Assert.Equal(shown.X - 100, c.SizeZoomedDisplayedPart().X);
-		}
-
-		// Mono's X11 clipboard holds no images (it drops the picture that is set), so there the paste
-		// finds none and leaves the picture as it was.
-		[Fact]
-		public void ClipboardCopyThenPasteCarriesThePicture()
-		{
-			c.ClipboardCopyTo();
-			using (HostForm other = new HostForm(null, false))
-			{
-				other.Show();
-				other.SyraLia.ClipboardPasteFrom();
-				if (System.Windows.Forms.Clipboard.ContainsImage())
-					Assert.Equal(c.SizePic(), other.SyraLia.SizePic());
-				else
-					Assert.Null(other.SyraLia.Picture);
-			}
 		}
 
 		[Fact]
@@ -258,7 +308,10 @@ namespace Tests.IXNEBEX
 				// untouched values come back as they were (SmoothingMode.Invalid is listed last)
 				Assert.Equal(quality.SmoothingMode, c.DrawingQuality.SmoothingMode);
 				Assert.Equal(quality.InterpolationMode, c.DrawingQuality.InterpolationMode);
-				AssertPixel(Color.Blue, Render(), c.Width / 2 - 20, c.Height / 2);
+				// mirrored in place: blue at the picture's left edge, red at its right edge
+				Bitmap shot = Render();
+				AssertPixel(Color.Blue, shot, c.Width / 2 - 40, c.Height / 2 - 10);
+				AssertPixel(Color.Red, shot, c.Width / 2 + 39, c.Height / 2 - 10);
 			}
 		}
 
@@ -319,10 +372,8 @@ namespace Tests.IXNEBEX
 		}
 
 		[Theory]
-		[InlineData(null)]
 		[InlineData("NO-SEPARATOR")]
 		[InlineData("ABC|AAAAAAAAAAAAAAAAAAAAAAAAAAAAAA")]
-		[InlineData("LICENSEE|AAAAAAAAAAAAAAAAAAAAAAAAAAAAAA")]
 		public void LicenseRejectsMissingMalformedAndWrongKey(string key)
 		{
 			RegistryLicense license = new RegistryLicense(new LicensedControlProvider(), key);

@@ -160,18 +160,18 @@ namespace IXNEBEX.DrawingUtilities
 		private static int PixelToHiMetricValue(int pxX, int twPerMW)
 		{
 			int i = 0;
-			i = (int)((2540L * (long)pxX) / (twPerMW));
+			i = (int)Math.Round((decimal)(2540L * (long)pxX) / (twPerMW));
 			return i;
 		}
 
 		/// <summary>
 		/// Hundredths of a millimetre to pixels: hm * dpi / 2540. At 96 dpi, 2540 gives 96 px.
-		/// Results are truncated, so a round trip can lose up to one pixel.
+		/// Both directions round to the nearest value, so a round trip gives the pixel size back.
 		/// </summary>
 		private static int HiMetricToPixelValue(int hmX, int hmPerMW)
 		{
 			int i = 0;
-			i = (int)(((hmPerMW) * ((long)hmX)) / 2540L);
+			i = (int)Math.Round((decimal)((hmPerMW) * ((long)hmX)) / 2540L);
 			return i;
 		}
 

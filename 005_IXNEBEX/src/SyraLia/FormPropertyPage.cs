@@ -930,6 +930,7 @@ namespace IXNEBEX.SyraLia
 			this.butBackColor.Size = new System.Drawing.Size(32, 23);
 			this.butBackColor.TabIndex = 12;
 			this.butBackColor.Text = "...";
+			this.butBackColor.Click += new System.EventHandler(this.butBackColor_Click);
 			// 
 			// label18
 			// 
@@ -1628,6 +1629,15 @@ namespace IXNEBEX.SyraLia
 			if (dialogColor.ShowDialog() == DialogResult.OK)
 			{
 				butBorderCol.BackColor = dialogColor.Color;
+			}
+		}
+
+		private void butBackColor_Click(object sender, System.EventArgs e)
+		{
+			dialogColor.Color = butBackColor.BackColor;
+			if (dialogColor.ShowDialog() == DialogResult.OK)
+			{
+				butBackColor.BackColor = dialogColor.Color;
 			}
 		}
 

@@ -15,14 +15,17 @@ namespace IXNEBEX.SyraLia
 			return objectParent.Border.IsNoBorder ? 0 : objectParent.Border.Width;
 		}
 		//------------------------------------------------------------------------------------------------------
-		// size of a scroll bar while it is shown, else 0
+		// whether RepositionControls shows each bar: a bar's Visible reads false until its form is shown
+		public bool VertBarShown;
+		public bool HorzBarShown;
+		// size of a scroll bar while the control shows it, else 0
 		public int GetScrollWidth()
 		{
-			return (objectParent.VScrollBar != null && objectParent.VScrollBar.Visible) ? scrollWidth : 0;
+			return (objectParent.VScrollBar != null && VertBarShown) ? scrollWidth : 0;
 		}
 		public int GetScrollHeight()
 		{
-			return (objectParent.HScrollBar != null && objectParent.HScrollBar.Visible) ? scrollHeight : 0;
+			return (objectParent.HScrollBar != null && HorzBarShown) ? scrollHeight : 0;
 		}
 		//------------------------------------------------------------------------------------------------------
 		// the corner square next to the scroll bars; empty while no bar is shown

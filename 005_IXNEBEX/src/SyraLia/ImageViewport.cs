@@ -70,8 +70,8 @@ namespace IXNEBEX.SyraLia
 		public int LastScrollTick;
 		public CRect SourceRect;
 		public CRect TargetRect;
-		private int horizontalScrollMargin;
-		private int verticalScrollMargin;
+		internal int horizontalScrollMargin;
+		internal int verticalScrollMargin;
 
 		/// <summary>
 		/// scrollBarSize is the room one scroll bar takes from the other direction.

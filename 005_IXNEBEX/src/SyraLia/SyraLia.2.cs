@@ -433,16 +433,18 @@ namespace IXNEBEX.SyraLia {
             CRect phRect = new CRect(rcDest);
             // Mirroring moves the start to the far edge and gives the destination a negative
             // extent, so DrawImage draws in reverse. Example: a 100-wide rect at x=10 mirrored
-            // horizontally starts at 109 with width -100.
-            int mirrY = mirrorVert ? phRect.Height - 1 : 0;
-            int mirrX = mirrorHorz ? phRect.Width - 1 : 0;
+            // horizontally starts at 110 with width -100.
+            int mirrY = mirrorVert ? phRect.Height : 0;
+            int mirrX = mirrorHorz ? phRect.Width : 0;
             // Right and bottom are passed as 0 only to build the rectangle. Width and height are
             // set on the next lines.
             RectangleF dstRectF = RectangleF.FromLTRB(phRect.Left + mirrX, phRect.Top + mirrY, 0, 0);
             dstRectF.Width = mirrorHorz ? -phRect.Width : phRect.Width;
             dstRectF.Height = mirrorVert ? -phRect.Height : phRect.Height;
             RectangleF srcRectF = srcRect.ToRectangleF();
-            dc.DrawImage(pic, dstRectF, srcRectF, GraphicsUnit.Pixel);
+            // Given as the rectangle's three corners: the same mapping, which libgdiplus (Mono) also
+            // draws when one extent is negative and the other unscaled.
+            dc.DrawImage(pic, new[] { dstRectF.Location, new PointF(dstRectF.Right, dstRectF.Top), new PointF(dstRectF.Left, dstRectF.Bottom) }, srcRectF, GraphicsUnit.Pixel);
 
             if (fLicenseManager != null && fLicenseManager.License.IsDemo())
                 DrawDemoPic(dc, rc);
@@ -699,9 +701,9 @@ namespace IXNEBEX.SyraLia {
                     CRect rcvScrollBar = ViewGeometry.GetRightStrip(rc);
                     fVScrollBar.Location = rcvScrollBar.Location;
                     fVScrollBar.Size = rcvScrollBar.Size;
-                    fVScrollBar.Visible = true;
+                    fVScrollBar.Visible = ViewGeometry.VertBarShown = true;
                 }
-                else fVScrollBar.Visible = false;
+                else fVScrollBar.Visible = ViewGeometry.VertBarShown = false;
             }
 
             if (fHScrollBar != null)
@@ -711,13 +713,17 @@ namespace IXNEBEX.SyraLia {
                     CRect rchScrollBar = ViewGeometry.GetBottomStrip(rc);
                     fHScrollBar.Location = rchScrollBar.Location;
                     fHScrollBar.Size = rchScrollBar.Size;
-                    fHScrollBar.Visible = true;
+                    fHScrollBar.Visible = ViewGeometry.HorzBarShown = true;
                 }
-                else fHScrollBar.Visible = false;
+                else fHScrollBar.Visible = ViewGeometry.HorzBarShown = false;
             }
 
+            // a view at the picture's left or top edge stays there when the bars take room
+            bool atLeft = Viewport.HorizontalScroll <= Viewport.MinScrollX(), atTop = Viewport.VerticalScroll <= Viewport.MinScrollY();
             fScrollWindowRect = ViewGeometry.GetInnerRect(rc);
             Viewport.SetViewSize(fScrollWindowRect.Width, fScrollWindowRect.Height);
+            if (atLeft) Viewport.HorizontalScroll = Viewport.MinScrollX();
+            if (atTop) Viewport.VerticalScroll = Viewport.MinScrollY();
             UpdateScrollState();
         }
 
@@ -973,7 +979,7 @@ namespace IXNEBEX.SyraLia {
         {
             get { return ViewGeometry.RightWidth; }
             // One value sets both the vertical bar width and the horizontal bar height.
-            set { ViewGeometry.RightWidth = value; ViewGeometry.BottomHeight = value; }
+            set { ViewGeometry.RightWidth = value; ViewGeometry.BottomHeight = value; Viewport.horizontalScrollMargin = Viewport.verticalScrollMargin = value; }
         }
 
         /// <summary>
