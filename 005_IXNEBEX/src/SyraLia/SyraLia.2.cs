@@ -722,8 +722,8 @@ namespace IXNEBEX.SyraLia {
             bool atLeft = Viewport.HorizontalScroll <= Viewport.MinScrollX(), atTop = Viewport.VerticalScroll <= Viewport.MinScrollY();
             fScrollWindowRect = ViewGeometry.GetInnerRect(rc);
             Viewport.SetViewSize(fScrollWindowRect.Width, fScrollWindowRect.Height);
-            if (atLeft) Viewport.HorizontalScroll = Viewport.MinScrollX();
-            if (atTop) Viewport.VerticalScroll = Viewport.MinScrollY();
+            if (atLeft) Viewport.ScrollFullLeft();
+            if (atTop) Viewport.ScrollFullUp();
             UpdateScrollState();
         }
 
