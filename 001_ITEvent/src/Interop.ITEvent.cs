@@ -266,11 +266,22 @@ namespace ITEvent
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnkCP;
 		}
 		/// <summary>
-		/// Only finalization is suppressed. Subscriptions that are still advised stay advised until
-		/// their remove_ call.
+		/// Unadvises every subscription still listed, releases the connection point and suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__itFieldContactBO_SinkHelper s in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(s.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this) ;
 		}
 
@@ -512,6 +523,17 @@ namespace ITEvent
 		}
 		public void Dispose()
 		{
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__itWarrantBO_SinkHelper s in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(s.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this) ;
 		}
 
@@ -715,6 +737,17 @@ namespace ITEvent
 		}
 		public void Dispose()
 		{
+			lock(this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__itIncdVictimBO_SinkHelper s in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(s.m_dwCookie);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			System.GC.SuppressFinalize(this) ;
 		}
 
