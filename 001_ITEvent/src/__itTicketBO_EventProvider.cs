@@ -363,9 +363,37 @@ namespace ITEvent
         public __itTicketBO_EventProvider(object a_container) { m_ConnectionPointContainer = (IConnectionPointContainer)a_container; }
 
         /// <summary>
-        /// Only suppresses finalization; helpers that are still advised stay advised.
+        /// Unadvises every helper that is still advised, releases the shared connection point and
+        /// suppresses finalization.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int k = 0; k < count; k++)
+                    {
+                        __itTicketBO_SinkHelper helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[k];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+            GC.SuppressFinalize(this);
+        }
 
         // The events of __itTicketBO_Event, implemented by the add_ and remove_ methods above.
         event __itTicketBO_DeleteCompletedEventHandler __itTicketBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }

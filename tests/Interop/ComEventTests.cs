@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Stubs;
@@ -57,6 +58,10 @@ namespace Tests.Interop
 			com.Raise(iid, "SaveCompleted", "T2");
 			com.Raise(iid, "DeleteFailed", "closed");
 			Assert.Equal(new[] { "second T2", "failed closed" }, got);
+
+			// Dispose unadvises the handlers still added; Marshal.ReleaseComObject then refuses the stand-in's connection point
+			Assert.Throws<ArgumentException>(() => ((IDisposable)events).Dispose());
+			Assert.Empty(com.Sinks(iid));
 		}
 
 		[Fact]
