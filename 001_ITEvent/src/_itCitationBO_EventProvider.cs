@@ -359,9 +359,28 @@ namespace ITEvent {
         public __itCitationBO_EventProvider(object a_container) { m_ConnectionPointContainer = (IConnectionPointContainer)a_container; }
 
         /// <summary>
-        /// Does nothing beyond suppressing finalization; registered handlers stay advised.
+        /// Unadvises every registered handler and releases the connection point.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose() {
+            bool lockTaken = false;
+            try {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null) {
+                    foreach (__itCitationBO_SinkHelper helper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    Monitor.Exit(this);
+                }
+            }
+            GC.SuppressFinalize(this);
+        }
 
         // The events of __itCitationBO_Event, implemented by the add_ and remove_ methods above.
         event __itCitationBO_DeleteCompletedEventHandler __itCitationBO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
