@@ -423,9 +423,34 @@ namespace ITEvent
         public __itK9BO_EventProvider(object a_container) { m_ConnectionPointContainer = (IConnectionPointContainer)a_container; }
 
         /// <summary>
-        /// Suppresses finalization only; advised helpers remain advised after this call.
+        /// Unadvises every helper, releases the connection point and suppresses finalization.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__itK9BO_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+            GC.SuppressFinalize(this);
+        }
 
         // The events of __itK9BO_Event, implemented by the add_ and remove_ methods above.
         event __itK9BO_DeleteCompletedEventHandler __itK9BO_Event.DeleteCompleted { add { add_DeleteCompleted(value); } remove { remove_DeleteCompleted(value); } }
