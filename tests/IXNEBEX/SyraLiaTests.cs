@@ -308,11 +308,11 @@ namespace Tests.IXNEBEX
 				// untouched values come back as they were (SmoothingMode.Invalid is listed last)
 				Assert.Equal(quality.SmoothingMode, c.DrawingQuality.SmoothingMode);
 				Assert.Equal(quality.InterpolationMode, c.DrawingQuality.InterpolationMode);
-				// mirrored in place: blue at the picture's left edge, red at its right edge
-				Bitmap shot = Render();
-				AssertPixel(Color.Blue, shot, c.Width / 2 - 40, c.Height / 2 - 10);
-				AssertPixel(Color.Red, shot, c.Width / 2 + 39, c.Height / 2 - 10);
 			}
+			// with the page disposed, mirrored in place: blue at the picture's left edge, red at its right edge
+			Bitmap shot = Render();
+			AssertPixel(Color.Blue, shot, c.Width / 2 - 40, c.Height / 2 - 10);
+			AssertPixel(Color.Red, shot, c.Width / 2 + 39, c.Height / 2 - 10);
 		}
 
 		[Fact]

@@ -2060,7 +2060,7 @@ namespace IXNEBEX.SyraLia
 			pm.SetValue("BackColor", butBackColor.BackColor);
 			// A cleared image is exported as null, which removes the background image from the
 			// control.
-			pm.SetValue("BackgroundImage", pgBackImg);
+			pm.SetValue("BackgroundImage", pgBackImg == null ? null : pgBackImg.Clone());
 		}
 
 		private void ExportDrawingQualityProperties()
@@ -2087,7 +2087,7 @@ namespace IXNEBEX.SyraLia
 		{
 			DesignTimeUtilities.DesignTimeValueSetter pm = new DesignTimeUtilities.DesignTimeValueSetter(syraLia);
 			// A null value here removes the picture from the control.
-			pm.SetValue("Picture", pictureImg);
+			pm.SetValue("Picture", pictureImg == null ? null : pictureImg.Clone());
 		}
 		#endregion
 	}
