@@ -6,7 +6,7 @@ namespace ITEvent
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-#if false // second copy of _itAssetBO; the build uses 263_Interop.ITEventArchitect.cs
+#if false // second copy of _itAssetBO; the build uses _itAssetBO.cs
     /// <summary>
     /// DualPurpose Interface _itAssetBO
     /// </summary>
