@@ -49,7 +49,7 @@ namespace ITEvent
         }
         public void add_DeleteCompleted(__itTicketBO_DeleteCompletedEventHandler handler)
         {
-            __itTicketBO_SinkHelper _ITItemBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -64,15 +64,15 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITItemBO_SinkHelper = new __itTicketBO_SinkHelper();
+                helper = new __itTicketBO_SinkHelper();
                 cookie = 0;
                 // Advise runs before the helper is stored. If it throws, nothing is added to the
                 // list and the handler stays unregistered.
-                m_ConnectionPoint.Advise((object)_ITItemBO_SinkHelper, out cookie);
+                m_ConnectionPoint.Advise(helper, out cookie);
                 // Kept so the matching remove can Unadvise exactly this helper's link.
-                _ITItemBO_SinkHelper.m_dwCookie = cookie;
-                _ITItemBO_SinkHelper.m_DeleteCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITItemBO_SinkHelper);
+                helper.m_dwCookie = cookie;
+                helper.m_DeleteCompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -87,7 +87,7 @@ namespace ITEvent
             int i;
             int j;
 
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -98,24 +98,24 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITETicketBO_SinkHelper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
+                        helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
                         // Each helper carries one event's delegate, so the null check skips
                         // helpers registered for other events. Equals matches delegates with the
                         // same target and method. Only the first match is removed per call, so a
                         // handler added twice needs two removes.
-                        if (_ITETicketBO_SinkHelper.m_DeleteCompletedDelegate != null && _ITETicketBO_SinkHelper.m_DeleteCompletedDelegate.Equals((object)handler))
+                        if (helper.m_DeleteCompletedDelegate != null && helper.m_DeleteCompletedDelegate.Equals(handler))
                         {
                             // Entries shift down after RemoveAt, and i still holds the old count,
                             // so the break below keeps the loop from indexing with that count.
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITETicketBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // i is the count from before the removal, so a value of 1 means the
                             // list is now empty. Example: with two handlers added, the first
                             // remove sees i = 2 and the link stays; the second sees i = 1 and
                             // releases it.
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 // Clearing both fields makes the next add call Init again.
                                 m_aEventSinkHelpers = null;
@@ -140,7 +140,7 @@ namespace ITEvent
         /// </summary>
         public void add_DeleteFailed(__itTicketBO_DeleteFailedEventHandler handler)
         {
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -150,12 +150,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITETicketBO_SinkHelper = new __itTicketBO_SinkHelper();
+                helper = new __itTicketBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITETicketBO_SinkHelper, out cookie);
-                _ITETicketBO_SinkHelper.m_dwCookie = cookie;
-                _ITETicketBO_SinkHelper.m_DeleteFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITETicketBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DeleteFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -174,7 +174,7 @@ namespace ITEvent
             int i;
             int j;
 
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -184,14 +184,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITETicketBO_SinkHelper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITETicketBO_SinkHelper.m_DeleteFailedDelegate != null && _ITETicketBO_SinkHelper.m_DeleteFailedDelegate.Equals((object)handler))
+                        helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_DeleteFailedDelegate != null && helper.m_DeleteFailedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITETicketBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -214,7 +214,7 @@ namespace ITEvent
         /// </summary>
         public void add_SaveCompleted(__itTicketBO_SaveCompletedEventHandler handler)
         {
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -224,12 +224,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITETicketBO_SinkHelper = new __itTicketBO_SinkHelper();
+                helper = new __itTicketBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITETicketBO_SinkHelper, out cookie);
-                _ITETicketBO_SinkHelper.m_dwCookie = cookie;
-                _ITETicketBO_SinkHelper.m_SaveCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITETicketBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveCompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -248,7 +248,7 @@ namespace ITEvent
             int i;
             int j;
 
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -258,14 +258,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITETicketBO_SinkHelper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITETicketBO_SinkHelper.m_SaveCompletedDelegate != null && _ITETicketBO_SinkHelper.m_SaveCompletedDelegate.Equals((object)handler))
+                        helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveCompletedDelegate != null && helper.m_SaveCompletedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITETicketBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -287,7 +287,7 @@ namespace ITEvent
         /// </summary>
         public void add_SaveFailed(__itTicketBO_SaveFailedEventHandler handler)
         {
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -297,12 +297,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITETicketBO_SinkHelper = new __itTicketBO_SinkHelper();
+                helper = new __itTicketBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITETicketBO_SinkHelper, out cookie);
-                _ITETicketBO_SinkHelper.m_dwCookie = cookie;
-                _ITETicketBO_SinkHelper.m_SaveFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITETicketBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -320,7 +320,7 @@ namespace ITEvent
             int i;
             int j;
 
-            __itTicketBO_SinkHelper _ITETicketBO_SinkHelper;
+            __itTicketBO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -330,14 +330,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITETicketBO_SinkHelper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITETicketBO_SinkHelper.m_SaveFailedDelegate != null && _ITETicketBO_SinkHelper.m_SaveFailedDelegate.Equals((object)handler))
+                        helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveFailedDelegate != null && helper.m_SaveFailedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITETicketBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -380,7 +380,7 @@ namespace ITEvent
                         __itTicketBO_SinkHelper helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[k];
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }

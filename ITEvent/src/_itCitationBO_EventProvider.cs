@@ -102,7 +102,7 @@ namespace ITEvent {
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_DeleteCompleted(__itCitationBO_DeleteCompletedEventHandler handler) {
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try {
@@ -113,16 +113,16 @@ namespace ITEvent {
                 if (m_ConnectionPoint == null) {
                     Init();
                 }
-                _ITDepartmentBO_SinkHelper = new __itCitationBO_SinkHelper();
+                helper = new __itCitationBO_SinkHelper();
                 cookie = 0;
                 // A failed Advise throws before the helper is listed, which leaves the list
                 // matching the advised links.
-                m_ConnectionPoint.Advise((object)_ITDepartmentBO_SinkHelper, out cookie);
-                _ITDepartmentBO_SinkHelper.m_dwCookie = cookie;
-                _ITDepartmentBO_SinkHelper.m_DeleteCompletedDelegate = handler;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DeleteCompletedDelegate = handler;
                 // Added after the cookie and delegate are set, so every listed helper can be
                 // unadvised and matched.
-                m_aEventSinkHelpers.Add((object)_ITDepartmentBO_SinkHelper);
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 if (lockTaken) {
@@ -134,7 +134,7 @@ namespace ITEvent {
             int i;
             int j;
 
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
@@ -143,20 +143,20 @@ namespace ITEvent {
                 if (m_aEventSinkHelpers != null) {
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++) {
-                        _ITDepartmentBO_SinkHelper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
+                        helper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
                         // Only helpers created by add_DeleteCompleted have this delegate. The
                         // first helper whose delegate Equals the handler is removed, and any
                         // further duplicates stay registered.
-                        if (_ITDepartmentBO_SinkHelper.m_DeleteCompletedDelegate != null && _ITDepartmentBO_SinkHelper.m_DeleteCompletedDelegate.Equals((object)handler)) {
+                        if (helper.m_DeleteCompletedDelegate != null && helper.m_DeleteCompletedDelegate.Equals(handler)) {
                             // After removal the indexes shift and i is out of date, so the loop
                             // ends with the break below.
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITDepartmentBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // i was read before RemoveAt, so i <= 1 means the list just became
                             // empty. Example: one handler added, one removed gives i = 1 and the
                             // connection point is released.
                             if (i <= 1) {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 // Resetting both fields sends the next add through Init.
                                 m_aEventSinkHelpers = null;
@@ -177,7 +177,7 @@ namespace ITEvent {
         /// Same steps as add_DeleteCompleted, filling only the DeleteFailed delegate.
         /// </summary>
         public void add_DeleteFailed(__itCitationBO_DeleteFailedEventHandler handler) {
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try {
@@ -185,12 +185,12 @@ namespace ITEvent {
                 if (m_ConnectionPoint == null) {
                     Init();
                 }
-                _ITDepartmentBO_SinkHelper = new __itCitationBO_SinkHelper();
+                helper = new __itCitationBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITDepartmentBO_SinkHelper, out cookie);
-                _ITDepartmentBO_SinkHelper.m_dwCookie = cookie;
-                _ITDepartmentBO_SinkHelper.m_DeleteFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITDepartmentBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DeleteFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 if (lockTaken) {
@@ -205,19 +205,19 @@ namespace ITEvent {
             int i;
             int j;
 
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null) {
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++) {
-                        _ITDepartmentBO_SinkHelper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITDepartmentBO_SinkHelper.m_DeleteFailedDelegate != null && _ITDepartmentBO_SinkHelper.m_DeleteFailedDelegate.Equals((object)handler)) {
+                        helper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_DeleteFailedDelegate != null && helper.m_DeleteFailedDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITDepartmentBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1) {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -237,7 +237,7 @@ namespace ITEvent {
         /// Same steps, filling only the SaveCompleted delegate.
         /// </summary>
         public void add_SaveCompleted(__itCitationBO_SaveCompletedEventHandler handler) {
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try {
@@ -245,12 +245,12 @@ namespace ITEvent {
                 if (m_ConnectionPoint == null) {
                     Init();
                 }
-                _ITDepartmentBO_SinkHelper = new __itCitationBO_SinkHelper();
+                helper = new __itCitationBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITDepartmentBO_SinkHelper, out cookie);
-                _ITDepartmentBO_SinkHelper.m_dwCookie = cookie;
-                _ITDepartmentBO_SinkHelper.m_SaveCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITDepartmentBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveCompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 if (lockTaken) {
@@ -265,19 +265,19 @@ namespace ITEvent {
             int i;
             int j;
 
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null) {
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++) {
-                        _ITDepartmentBO_SinkHelper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITDepartmentBO_SinkHelper.m_SaveCompletedDelegate != null && _ITDepartmentBO_SinkHelper.m_SaveCompletedDelegate.Equals((object)handler)) {
+                        helper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveCompletedDelegate != null && helper.m_SaveCompletedDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITDepartmentBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1) {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -296,7 +296,7 @@ namespace ITEvent {
         /// Same steps, filling only the SaveFailed delegate.
         /// </summary>
         public void add_SaveFailed(__itCitationBO_SaveFailedEventHandler handler) {
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try {
@@ -304,12 +304,12 @@ namespace ITEvent {
                 if (m_ConnectionPoint == null) {
                     Init();
                 }
-                _ITDepartmentBO_SinkHelper = new __itCitationBO_SinkHelper();
+                helper = new __itCitationBO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITDepartmentBO_SinkHelper, out cookie);
-                _ITDepartmentBO_SinkHelper.m_dwCookie = cookie;
-                _ITDepartmentBO_SinkHelper.m_SaveFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITDepartmentBO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 if (lockTaken) {
@@ -324,19 +324,19 @@ namespace ITEvent {
             int i;
             int j;
 
-            __itCitationBO_SinkHelper _ITDepartmentBO_SinkHelper;
+            __itCitationBO_SinkHelper helper;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null) {
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++) {
-                        _ITDepartmentBO_SinkHelper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITDepartmentBO_SinkHelper.m_SaveFailedDelegate != null && _ITDepartmentBO_SinkHelper.m_SaveFailedDelegate.Equals((object)handler)) {
+                        helper = (__itCitationBO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveFailedDelegate != null && helper.m_SaveFailedDelegate.Equals(handler)) {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITDepartmentBO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1) {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -369,7 +369,7 @@ namespace ITEvent {
                     foreach (__itCitationBO_SinkHelper helper in m_aEventSinkHelpers) {
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }

@@ -119,7 +119,7 @@ namespace ITEvent
         }
         public void add_DeleteCompleted(__itK9BO_DeleteCompletedEventHandler handler)
         {
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -132,15 +132,15 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITK9BO_SinkHelper = new __itK9BO_SinkHelper();
+                helper = new __itK9BO_SinkHelper();
                 cookie = 0;
                 // If Advise throws, the helper is never listed, so no remove can find it later.
-                m_ConnectionPoint.Advise((object)_ITK9BO_SinkHelper, out cookie);
-                _ITK9BO_SinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // The delegate is set after Advise. An event raised before this line reaches a
                 // helper with a null delegate and is skipped.
-                _ITK9BO_SinkHelper.m_DeleteCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITK9BO_SinkHelper);
+                helper.m_DeleteCompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -154,7 +154,7 @@ namespace ITEvent
         {
             int i;
             int j;
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -166,22 +166,22 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITK9BO_SinkHelper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
+                        helper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
                         // The null check limits matching to helpers added for DeleteCompleted.
                         // Equals compares target and method, so a separately created delegate for
                         // the same method still matches.
-                        if (_ITK9BO_SinkHelper.m_DeleteCompletedDelegate != null && _ITK9BO_SinkHelper.m_DeleteCompletedDelegate.Equals((object)handler))
+                        if (helper.m_DeleteCompletedDelegate != null && helper.m_DeleteCompletedDelegate.Equals(handler))
                         {
                             // Index j would now point at the next entry, which is why the loop
                             // breaks right after this block.
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITK9BO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Uses the pre-removal count: i = 1 means the removed helper was the
                             // last one. With three helpers the link is released only on the third
                             // remove, when i = 1.
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 // With both fields null, the next add runs Init and the next
                                 // remove returns early.
@@ -206,7 +206,7 @@ namespace ITEvent
         /// </summary>
         public void add_DeleteFailed(__itK9BO_DeleteFailedEventHandler handler)
         {
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -216,12 +216,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITK9BO_SinkHelper = new __itK9BO_SinkHelper();
+                helper = new __itK9BO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITK9BO_SinkHelper, out cookie);
-                _ITK9BO_SinkHelper.m_dwCookie = cookie;
-                _ITK9BO_SinkHelper.m_DeleteFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITK9BO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DeleteFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -238,7 +238,7 @@ namespace ITEvent
         {
             int i;
             int j;
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -248,14 +248,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITK9BO_SinkHelper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITK9BO_SinkHelper.m_DeleteFailedDelegate != null && _ITK9BO_SinkHelper.m_DeleteFailedDelegate.Equals((object)handler))
+                        helper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_DeleteFailedDelegate != null && helper.m_DeleteFailedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITK9BO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -278,7 +278,7 @@ namespace ITEvent
         /// </summary>
         public void add_SaveCompleted(__itK9BO_SaveCompletedEventHandler handler)
         {
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -288,12 +288,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITK9BO_SinkHelper = new __itK9BO_SinkHelper();
+                helper = new __itK9BO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITK9BO_SinkHelper, out cookie);
-                _ITK9BO_SinkHelper.m_dwCookie = cookie;
-                _ITK9BO_SinkHelper.m_SaveCompletedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITK9BO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveCompletedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -310,7 +310,7 @@ namespace ITEvent
         {
             int i;
             int j;
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -320,14 +320,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITK9BO_SinkHelper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITK9BO_SinkHelper.m_SaveCompletedDelegate != null && _ITK9BO_SinkHelper.m_SaveCompletedDelegate.Equals((object)handler))
+                        helper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveCompletedDelegate != null && helper.m_SaveCompletedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITK9BO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -349,7 +349,7 @@ namespace ITEvent
         /// </summary>
         public void add_SaveFailed(__itK9BO_SaveFailedEventHandler handler)
         {
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             int cookie;
             bool lockTaken = false;
             try
@@ -359,12 +359,12 @@ namespace ITEvent
                 {
                     Init();
                 }
-                _ITK9BO_SinkHelper = new __itK9BO_SinkHelper();
+                helper = new __itK9BO_SinkHelper();
                 cookie = 0;
-                m_ConnectionPoint.Advise((object)_ITK9BO_SinkHelper, out cookie);
-                _ITK9BO_SinkHelper.m_dwCookie = cookie;
-                _ITK9BO_SinkHelper.m_SaveFailedDelegate = handler;
-                m_aEventSinkHelpers.Add((object)_ITK9BO_SinkHelper);
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_SaveFailedDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -381,7 +381,7 @@ namespace ITEvent
         {
             int i;
             int j;
-            __itK9BO_SinkHelper _ITK9BO_SinkHelper;
+            __itK9BO_SinkHelper helper;
             bool lockTaken = false;
             try
             {
@@ -391,14 +391,14 @@ namespace ITEvent
                     i = m_aEventSinkHelpers.Count;
                     for (j = 0; j < i; j++)
                     {
-                        _ITK9BO_SinkHelper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
-                        if (_ITK9BO_SinkHelper.m_SaveFailedDelegate != null && _ITK9BO_SinkHelper.m_SaveFailedDelegate.Equals((object)handler))
+                        helper = (__itK9BO_SinkHelper)m_aEventSinkHelpers[j];
+                        if (helper.m_SaveFailedDelegate != null && helper.m_SaveFailedDelegate.Equals(handler))
                         {
                             m_aEventSinkHelpers.RemoveAt(j);
-                            m_ConnectionPoint.Unadvise(_ITK9BO_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (i <= 1)
                             {
-                                Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                             }
@@ -437,7 +437,7 @@ namespace ITEvent
                     {
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
-                    Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
                 }
