@@ -49,7 +49,7 @@ namespace IXNEBEX
 		/// <summary>
 		/// Index of the item named like value, -1 if the list has no such item.
 		/// </summary>
-		public static int gn(Enum value, ComboBox cb)
+		public static int IndexOf(Enum value, ComboBox cb)
 		{
 			return cb.Items.IndexOf(value.ToString());
 		}
@@ -57,7 +57,7 @@ namespace IXNEBEX
 		/// <summary>
 		/// Value of enumType named by the selected item.
 		/// </summary>
-		public static int gn(Type enumType, ComboBox cb)
+		public static int SelectedValue(Type enumType, ComboBox cb)
 		{
 			return Convert.ToInt32(Enum.Parse(enumType, cb.SelectedItem.ToString()));
 		}

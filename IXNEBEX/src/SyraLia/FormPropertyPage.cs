@@ -1790,7 +1790,7 @@ namespace IXNEBEX.SyraLia
 		private void cbGradType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// The gradient style is taken from the position of the selected item in the combo box.
-			gradDrawerPreview.Style = (ixnebexGradient)EnumIndexHelper.gn(typeof(ixnebexGradient), cbGradType);
+			gradDrawerPreview.Style = (ixnebexGradient)EnumIndexHelper.SelectedValue(typeof(ixnebexGradient), cbGradType);
 			UpdateGradientPreview();
 		}
 
@@ -1913,8 +1913,8 @@ namespace IXNEBEX.SyraLia
 			cbMirrorHorizontal.Checked = syraLia.MirrorHorizontal;
 			cbMirrorVertical.Checked = syraLia.MirrorVertical;
 			cbKeepAspect.Checked = syraLia.PicKeepAspect;
-			cbStretch.SelectedIndex = EnumIndexHelper.gn(syraLia.PicStretch, cbStretch);
-			cbPosition.SelectedIndex = EnumIndexHelper.gn(syraLia.PicPosition, cbPosition);
+			cbStretch.SelectedIndex = EnumIndexHelper.IndexOf(syraLia.PicStretch, cbStretch);
+			cbPosition.SelectedIndex = EnumIndexHelper.IndexOf(syraLia.PicPosition, cbPosition);
 			cbMoveWithPreview.Checked = syraLia.MoveWithPreview;
 			cbPopupMenu.Checked = syraLia.PopupMenu;
 
@@ -1934,7 +1934,7 @@ namespace IXNEBEX.SyraLia
 
 			// border group
 			tbBorderWidth.Text = syraLia.Border.Width.ToString();
-			cbBorderStyle.SelectedIndex = EnumIndexHelper.gn(syraLia.Border.Style, cbBorderStyle);
+			cbBorderStyle.SelectedIndex = EnumIndexHelper.IndexOf(syraLia.Border.Style, cbBorderStyle);
 			butBorderCol.BackColor = syraLia.Border.Col;
 		}
 
@@ -1942,8 +1942,8 @@ namespace IXNEBEX.SyraLia
 		{
 			cbBackKeepAspect.Checked = syraLia.BackgroundPicKeepAspect;
 			cbBackColorOn.Checked = syraLia.BackgroundColorOn;
-			cbBackStretch.SelectedIndex = EnumIndexHelper.gn(syraLia.BackgroundPicStretch, cbBackStretch);
-			cbBackPosition.SelectedIndex = EnumIndexHelper.gn(syraLia.BackgroundPicPosition, cbBackPosition);
+			cbBackStretch.SelectedIndex = EnumIndexHelper.IndexOf(syraLia.BackgroundPicStretch, cbBackStretch);
+			cbBackPosition.SelectedIndex = EnumIndexHelper.IndexOf(syraLia.BackgroundPicPosition, cbBackPosition);
 			butBackColor.BackColor = syraLia.BackColor;
 			
 			if (syraLia.BackgroundImage != null) 
@@ -1958,7 +1958,7 @@ namespace IXNEBEX.SyraLia
 		private void InitControlsGradient()
 		{
 			// set radio
-			cbGradType.SelectedIndex = EnumIndexHelper.gn(gradDrawerPreview.Style, cbGradType);
+			cbGradType.SelectedIndex = EnumIndexHelper.IndexOf(gradDrawerPreview.Style, cbGradType);
 
 			// simple
 			butGradColorFrom.BackColor = gradDrawerPreview.ColFrom;
@@ -1975,19 +1975,19 @@ namespace IXNEBEX.SyraLia
 		{
 			// Each mode has its own Apply check box. The combo box holds the value, and the check
 			// box holds whether that value is used.
-			cbCompositingMode.SelectedIndex = EnumIndexHelper.gn(drawingQuality.CompositingMode, cbCompositingMode);
+			cbCompositingMode.SelectedIndex = EnumIndexHelper.IndexOf(drawingQuality.CompositingMode, cbCompositingMode);
 			chbCompositingMode.Checked = drawingQuality.ApplyCompositingMode;
 
-			cbCompositingQuality.SelectedIndex = EnumIndexHelper.gn(drawingQuality.CompositingQuality, cbCompositingQuality);
+			cbCompositingQuality.SelectedIndex = EnumIndexHelper.IndexOf(drawingQuality.CompositingQuality, cbCompositingQuality);
 			chbCompositingQuality.Checked = drawingQuality.ApplyCompositingQuality;
 
-			cbInterpolationMode.SelectedIndex = EnumIndexHelper.gn(drawingQuality.InterpolationMode, cbInterpolationMode);
+			cbInterpolationMode.SelectedIndex = EnumIndexHelper.IndexOf(drawingQuality.InterpolationMode, cbInterpolationMode);
 			chbInterpolationMode.Checked = drawingQuality.ApplyInterpolationMode;
 
-			cbSmoothingMode.SelectedIndex = EnumIndexHelper.gn(drawingQuality.SmoothingMode, cbSmoothingMode);
+			cbSmoothingMode.SelectedIndex = EnumIndexHelper.IndexOf(drawingQuality.SmoothingMode, cbSmoothingMode);
 			chbSmoothingMode.Checked = drawingQuality.ApplySmoothingMode;
 
-			cbTextRenderingHint.SelectedIndex = EnumIndexHelper.gn(drawingQuality.TextRenderingHint, cbTextRenderingHint);
+			cbTextRenderingHint.SelectedIndex = EnumIndexHelper.IndexOf(drawingQuality.TextRenderingHint, cbTextRenderingHint);
 			chbTextRenderingHint.Checked = drawingQuality.ApplyTextRenderingHint;
 		}
 
@@ -2013,8 +2013,8 @@ namespace IXNEBEX.SyraLia
 			pm.SetValue("PicKeepAspect", cbKeepAspect.Checked);
 			pm.SetValue("MirrorHorizontal", cbMirrorHorizontal.Checked);
 			pm.SetValue("MirrorVertical", cbMirrorVertical.Checked);
-			pm.SetValue("PicStretch", (ixnebexStretch)EnumIndexHelper.gn(typeof(ixnebexStretch), cbStretch));
-			pm.SetValue("PicPosition", (ixnebexPosition)EnumIndexHelper.gn(typeof(ixnebexPosition), cbPosition));
+			pm.SetValue("PicStretch", (ixnebexStretch)EnumIndexHelper.SelectedValue(typeof(ixnebexStretch), cbStretch));
+			pm.SetValue("PicPosition", (ixnebexPosition)EnumIndexHelper.SelectedValue(typeof(ixnebexPosition), cbPosition));
 			pm.SetValue("MoveWithPreview", cbMoveWithPreview.Checked);
 			pm.SetValue("PopupMenu", cbPopupMenu.Checked);
 
@@ -2035,7 +2035,7 @@ namespace IXNEBEX.SyraLia
 			// The border is built as a new object and assigned as a whole. Its width is parsed
 			// with the same rules as the size fields above.
 			b.Width = Int32.Parse(tbBorderWidth.Text);
-			b.Style = (ixnebexEdge)EnumIndexHelper.gn(typeof(ixnebexEdge), cbBorderStyle);
+			b.Style = (ixnebexEdge)EnumIndexHelper.SelectedValue(typeof(ixnebexEdge), cbBorderStyle);
 			b.Col = butBorderCol.BackColor; 
 			// A new setter is created for the Border value alone.
 			pm = new DesignTimeUtilities.DesignTimeValueSetter(syraLia);
@@ -2055,8 +2055,8 @@ namespace IXNEBEX.SyraLia
 			DesignTimeUtilities.DesignTimeValueSetter pm = new DesignTimeUtilities.DesignTimeValueSetter(syraLia);
 			pm.SetValue("BackgroundPicKeepAspect", cbBackKeepAspect.Checked);
 			pm.SetValue("BackgroundColorOn", cbBackColorOn.Checked);
-			pm.SetValue("BackgroundPicStretch", (ixnebexStretch)EnumIndexHelper.gn(typeof(ixnebexStretch), cbBackStretch));
-			pm.SetValue("BackgroundPicPosition", (ixnebexPosition)EnumIndexHelper.gn(typeof(ixnebexPosition), cbBackPosition));
+			pm.SetValue("BackgroundPicStretch", (ixnebexStretch)EnumIndexHelper.SelectedValue(typeof(ixnebexStretch), cbBackStretch));
+			pm.SetValue("BackgroundPicPosition", (ixnebexPosition)EnumIndexHelper.SelectedValue(typeof(ixnebexPosition), cbBackPosition));
 			pm.SetValue("BackColor", butBackColor.BackColor);
 			// A cleared image is exported as null, which removes the background image from the
 			// control.
@@ -2067,11 +2067,11 @@ namespace IXNEBEX.SyraLia
 		{
 			// The DrawingQuality instance created in the constructor is updated field by field,
 			// then assigned to the control as a whole.
-			drawingQuality.CompositingMode = (CompositingMode)EnumIndexHelper.gn(typeof(CompositingMode), cbCompositingMode);
-			drawingQuality.CompositingQuality = (CompositingQuality)EnumIndexHelper.gn(typeof(CompositingQuality), cbCompositingQuality);
-			drawingQuality.InterpolationMode = (InterpolationMode)EnumIndexHelper.gn(typeof(InterpolationMode), cbInterpolationMode);
-			drawingQuality.SmoothingMode = (SmoothingMode)EnumIndexHelper.gn(typeof(SmoothingMode), cbSmoothingMode);
-			drawingQuality.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EnumIndexHelper.gn(typeof(System.Drawing.Text.TextRenderingHint), cbTextRenderingHint);
+			drawingQuality.CompositingMode = (CompositingMode)EnumIndexHelper.SelectedValue(typeof(CompositingMode), cbCompositingMode);
+			drawingQuality.CompositingQuality = (CompositingQuality)EnumIndexHelper.SelectedValue(typeof(CompositingQuality), cbCompositingQuality);
+			drawingQuality.InterpolationMode = (InterpolationMode)EnumIndexHelper.SelectedValue(typeof(InterpolationMode), cbInterpolationMode);
+			drawingQuality.SmoothingMode = (SmoothingMode)EnumIndexHelper.SelectedValue(typeof(SmoothingMode), cbSmoothingMode);
+			drawingQuality.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EnumIndexHelper.SelectedValue(typeof(System.Drawing.Text.TextRenderingHint), cbTextRenderingHint);
 
 			drawingQuality.ApplyCompositingMode = chbCompositingMode.Checked;
 			drawingQuality.ApplyCompositingQuality = chbCompositingQuality.Checked;
