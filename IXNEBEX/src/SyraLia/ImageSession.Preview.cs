@@ -11,10 +11,10 @@ namespace IXNEBEX.SyraLia
 		}
 		//-------------------------------------------------------------------------------------
 		// creates the preview window on first use
-		private void GetJPEGOptions()
+		private void CreatePreview()
 		{
-			if (options == null)
-				options = new PreviewForm(objectParent);
+			if (preview == null)
+				preview = new PreviewForm(objectParent);
 		}
 		//-------------------------------------------------------------------------------------
 		// true inside the corner square that opens the preview window

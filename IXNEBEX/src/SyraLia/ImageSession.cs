@@ -6,31 +6,31 @@ namespace IXNEBEX.SyraLia
 	internal partial class ImageSession
 	{
 		private global::IXNEBEX.SyraLia.SyraLia objectParent;
-		private global::IXNEBEX.SyraLia.PreviewForm options = null;
+		private global::IXNEBEX.SyraLia.PreviewForm preview = null;
 		//-------------------------------------------------------------------------------------
 		public bool Close()
 		{
 			// Close can be called repeatedly; after the first call the dialog is gone.
-			if (options != null)
+			if (preview != null)
 			{
-				options.Dispose();
-				options = null;
+				preview.Dispose();
+				preview = null;
 			}
 			return true;
 		}
 		//-------------------------------------------------------------------------------------
 		public bool Start()
 		{
-			// GetJPEGOptions must leave options set, or ShowPreview throws.
-			GetJPEGOptions();
-			options.ShowPreview();
+			// CreatePreview must leave preview set, or ShowPreview throws.
+			CreatePreview();
+			preview.ShowPreview();
 			return true;
 		}
 		//-------------------------------------------------------------------------------------
 		public bool Stop()
 		{
 			// Stop must follow Start; it expects the dialog to exist already.
-			options.HidePreview();
+			preview.HidePreview();
 			return true;
 		}
 		//-------------------------------------------------------------------------------------
