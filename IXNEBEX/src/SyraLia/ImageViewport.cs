@@ -342,7 +342,7 @@ namespace IXNEBEX.SyraLia
 		{
 			double xnew, ynew;
 			// convert image-coord to zoomed coord
-			ImageToZoomedPoint((double)x,(double)y,out xnew, out ynew );
+			ImageToZoomedPoint(x, y, out xnew, out ynew);
 			
 			// Subtracts the minimum because ScrollToPosition adds it back. The image point ends up
 			// as the centre of the view.
@@ -359,19 +359,14 @@ namespace IXNEBEX.SyraLia
 
 			// The image fits, so the only allowed centre is the image's own centre. MinScrollX
 			// equals MaxScrollX and horizontal scrolling has no effect.
-			double dim = this.ZoomedImageRect.Width;
-			dim = dim / 2;
-
-			return dim;
+			return this.ZoomedImageRect.Width / 2;
 		}
 		public double MinScrollY()
 		{
 			if (NeedsVerticalScrollBar(false))
 				return this.ViewSize.Height / 2d;
 
-			double dim = this.ZoomedImageRect.Height;
-			dim = dim / 2;
-			return dim;
+			return this.ZoomedImageRect.Height / 2;
 		}
 		public double MaxScrollX()
 		{
@@ -379,7 +374,7 @@ namespace IXNEBEX.SyraLia
 			if (NeedsHorizontalScrollBar(false))
 				return this.ZoomedImageRect.Width - (ViewSize.Width - this.MinScrollX());
 
-			return (double)this.ZoomedImageRect.Width - MinScrollX();
+			return this.ZoomedImageRect.Width - MinScrollX();
 		}
 		public double MaxScrollY()
 		{
@@ -387,7 +382,7 @@ namespace IXNEBEX.SyraLia
 			if (NeedsVerticalScrollBar(false))
 				return this.ZoomedImageRect.Height - (ViewSize.Height - this.MinScrollY());
 
-			return (double)this.ZoomedImageRect.Height - MinScrollY();
+			return this.ZoomedImageRect.Height - MinScrollY();
 		}
 		// check edge position  and adjust, if to large or to small
 		public void ClampScroll()
@@ -413,15 +408,11 @@ namespace IXNEBEX.SyraLia
 		{
 			// SetZoom clamps the result and returns false when it had to, but the clamped zoom is
 			// still applied.
-			bool retval = SetZoom(this.ZoomFactor + increm);
-
-			return retval;
+			return SetZoom(this.ZoomFactor + increm);
 		}
 		public bool ZoomMinus(double increm)
 		{
-			bool retval =SetZoom(this.ZoomFactor - increm);
-
-			return retval;
+			return SetZoom(this.ZoomFactor - increm);
 		}
 		/// <summary>
 		/// Zooms so the marked view rectangle fills the view width and centres it. The height of
@@ -465,7 +456,7 @@ namespace IXNEBEX.SyraLia
 			double xsize, ysize;
 			this.ZoomedToImage(sw, sh, out xsize, out ysize);
 			// resulting factor we can zoom for this marked-rectangle
-			double factor = (double)ViewSize.Width / xsize;
+			double factor = ViewSize.Width / xsize;
 
 			this.SetZoom(factor);
 
@@ -508,8 +499,8 @@ namespace IXNEBEX.SyraLia
 			// The smaller ratio makes the whole image fit. Example: view 800x600, image 1600x800
 			// gives min(0.5, 0.75) = 0.5. A zero image width or height gives infinity, which
 			// SetZoom clamps to 20.
-			zh = (double)ViewSize.Width / (double)ImageRect.Width;
-			double zv = (double)ViewSize.Height / (double)ImageRect.Height;
+			zh = (double)ViewSize.Width / ImageRect.Width;
+			double zv = (double)ViewSize.Height / ImageRect.Height;
 			double z = Math.Min(zh,zv);
 			SetZoom(z);
 			ClampScroll();
@@ -565,11 +556,11 @@ namespace IXNEBEX.SyraLia
 
 			return true;
 		}
-		public bool ZoomedToViewPoint(double xdisplay, double ydisplay, out int xlogical, out int ylogical)
+		public bool ZoomedToViewPoint(double xzoomed, double yzoomed, out int xview, out int yview)
 		{
-			// offset display-value to the whole image
-			xlogical = (int)(xdisplay - (HorizontalScroll-this.MinScrollX()));
-			ylogical = (int)(ydisplay - (VerticalScroll-this.MinScrollY()));
+			// offset of the view in the whole image taken off
+			xview = (int)(xzoomed - (HorizontalScroll-this.MinScrollX()));
+			yview = (int)(yzoomed - (VerticalScroll-this.MinScrollY()));
 
 			return true;
 		}
@@ -601,12 +592,12 @@ namespace IXNEBEX.SyraLia
 			if (ImageRect.Width==0)
 				xlogical=0;
 			else
-				xlogical = (double)(this.ZoomedImageRect.Width / ImageRect.Width * xim);	// factor between zoomed area and original picture
+				xlogical = this.ZoomedImageRect.Width / ImageRect.Width * xim;	// factor between zoomed area and original picture
 
 			if (ImageRect.Height==0)
 				ylogical=0;
 			else
-				ylogical = (double)(this.ZoomedImageRect.Height / ImageRect.Height * yim);
+				ylogical = this.ZoomedImageRect.Height / ImageRect.Height * yim;
 
 			return true;
 		}
@@ -667,19 +658,19 @@ namespace IXNEBEX.SyraLia
 		/// </summary>
 		public bool SourceToTargetPoint(int cx, int cy, ref double imx ,ref double imy)
 		{
-			int xc = (int)(cx - this.SourceRect.Left);
-			int yc = (int)(cy - this.SourceRect.Top);
+			int xc = cx - this.SourceRect.Left;
+			int yc = cy - this.SourceRect.Top;
 
 			// now convert source-rectangle to the destination source (shrink to size of window maybe...hence shrink factor
 			if (this.SourceRect.Width==0)
 				imx = 0;
 			else
-				imx = (double)TargetRect.Width / (double)SourceRect.Width * xc;
+				imx = (double)TargetRect.Width / SourceRect.Width * xc;
 
 			if (this.SourceRect.Height ==0)
 				imy =0;
 			else
-				imy = (double)TargetRect.Height / (double)SourceRect.Height * yc;
+				imy = (double)TargetRect.Height / SourceRect.Height * yc;
 
 			this.ClampToImage(ref imx, ref imy);
 
@@ -699,13 +690,13 @@ namespace IXNEBEX.SyraLia
 			if (TargetRect.Width == 0)
 				xc=0;
 			else
-				xc =(int)((double)SourceRect.Width / (double)TargetRect.Width* (double)imx);
+				xc =(int)((double)SourceRect.Width / TargetRect.Width * imx);
 
 			int yc;
 			if(TargetRect.Height==0)
 				yc=0;
 			else
-				yc =(int)((double)SourceRect.Height / (double)TargetRect.Height* (double)imy);	
+				yc =(int)((double)SourceRect.Height / TargetRect.Height * imy);	
 
 			cx = SourceRect.Left + xc;
 			cy = SourceRect.Top + yc;
@@ -735,28 +726,28 @@ namespace IXNEBEX.SyraLia
 		public CRect GetViewportImageRect()
 		{
 			// restrict visible area to part of the window-clientarea
-			int horzo, horzm, vertm, verto;
+			int left, right, top, bottom;
 
-			horzo = vertm = 0;
-			horzm = ViewSize.Width;
-			verto = ViewSize.Height;
+			left = top = 0;
+			right = ViewSize.Width;
+			bottom = ViewSize.Height;
 			// calculate visible x-area
 			if (!this.NeedsHorizontalScrollBar(false))
 			{
-				horzo = 0;				// use whole client area
-				horzm = horzo + (int)this.GetZoomedWidth();
+				left = 0;				// use whole client area
+				right = left + (int)this.GetZoomedWidth();
 			}
 			// caluclate visible y-area
 			if (!this.NeedsVerticalScrollBar(false))
 			{
-				vertm = 0;
-				verto = vertm + (int)this.GetZoomedHeight();
+				top = 0;
+				bottom = top + (int)this.GetZoomedHeight();
 			}
 
 			double xorgl, yorgl;
-			ViewToZoomedPoint(horzo,vertm,out  xorgl,out yorgl);
+			ViewToZoomedPoint(left,top,out  xorgl,out yorgl);
 			double xmaxl, ymaxl;
-			ViewToZoomedPoint(horzm,verto,out  xmaxl,out ymaxl);
+			ViewToZoomedPoint(right,bottom,out  xmaxl,out ymaxl);
 
 			CRect rect = new CRect();
 			// store for the paint-procedure
@@ -778,7 +769,7 @@ namespace IXNEBEX.SyraLia
 		/// <summary>
 		/// The visible part of the zoomed image, and the whole zoomed size
 		/// </summary>
-		public CRect Picture
+		public CRect VisibleZoomedRect
 		{
 			get { return GetViewportImageRect(); }
 		}
@@ -823,9 +814,9 @@ namespace IXNEBEX.SyraLia
 			
 			double imo1x, imo1y;
 			
-			ZoomedToImage((double)viewRect.Left, (double)viewRect.Top, out imo1x, out imo1y);
+			ZoomedToImage(viewRect.Left, viewRect.Top, out imo1x, out imo1y);
 			double imo2x, imo2y;
-			ZoomedToImage((double)viewRect.Right, (double)viewRect.Bottom, out imo2x, out imo2y);
+			ZoomedToImage(viewRect.Right, viewRect.Bottom, out imo2x, out imo2y);
 			
 			// extend to entire pixel
 			imo1x = Math.Floor(imo1x);

@@ -236,14 +236,14 @@ namespace IXNEBEX.SyraLia
 
 			// Ratios between the picture size and the total viewport size, used to map preview
 			// pixels to picture coordinates.
-			double wZoom = m_imgPreviewCtrl.Viewport.Picture.Height
+			double hZoom = m_imgPreviewCtrl.Viewport.VisibleZoomedRect.Height
 				/ m_imgPreviewCtrl.Viewport.TotalPictureHeight();
-			double hZoom = m_imgPreviewCtrl.Viewport.Picture.Width
+			double wZoom = m_imgPreviewCtrl.Viewport.VisibleZoomedRect.Width
 				/ m_imgPreviewCtrl.Viewport.TotalPictureWidth();
 
 			// Größe des angezeigtren Bildausschnittes
-			selectWidth = (int)(rcWindow.Width * hZoom);
-			selectHeight = (int)(rcWindow.Height * wZoom);
+			selectWidth = (int)(rcWindow.Width * wZoom);
+			selectHeight = (int)(rcWindow.Height * hZoom);
 
 			// Faktor zum Umrechnen der Koordinaten vom Preview nach hMm holen
 			double xFakt = m_imgPreviewCtrl.Viewport.TotalPictureWidth() / rcWindow.Width;
