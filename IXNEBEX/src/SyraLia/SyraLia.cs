@@ -556,11 +556,11 @@ namespace IXNEBEX.SyraLia {
             if (keepAspect)
             {
                 double fDestWidth = destWidth; double fDestHeight = destHeight;
-                double fDestWidthMax = fDestWidth / fPicWidth;
-                double fDestHeightMax = fDestHeight / fPicHeight;
-                if (fDestWidthMax < fDestHeightMax)
+                double fScaleX = fDestWidth / fPicWidth;
+                double fScaleY = fDestHeight / fPicHeight;
+                if (fScaleX < fScaleY)
                 {
-                    double height = (double)fDestWidthMax * fPicHeight;
+                    double height = fScaleX * fPicHeight;
                     if (isUp)
                         destFBottom = destFTop + height;
                     else if (isDown)
@@ -573,7 +573,7 @@ namespace IXNEBEX.SyraLia {
                 }
                 else
                 {
-                    double width = (double)fDestHeightMax * fPicWidth;
+                    double width = fScaleY * fPicWidth;
                     if (isLeft)
                         destFRight = destFLeft + width;
                     else if (isRight)
@@ -1474,8 +1474,8 @@ namespace IXNEBEX.SyraLia {
             // zoom works on the current size. The factor is given in percent and converted to a
             // fraction. Example: 25 becomes 0.25.
             CRect rcClient = new CRect(this.ClientRectangle);
-            int n1 = ViewGeometry.GetBorderWidth();
-            CRect rcFree = CRect.FromLTRB(rcClient.Left + n1, rcClient.Top + n1, rcClient.Right - n1, rcClient.Bottom - n1);
+            int borderWidth = ViewGeometry.GetBorderWidth();
+            CRect rcFree = CRect.FromLTRB(rcClient.Left + borderWidth, rcClient.Top + borderWidth, rcClient.Right - borderWidth, rcClient.Bottom - borderWidth);
             Viewport.SetViewSize(rcFree.Width, rcFree.Height);
             bool b = Viewport.ZoomPlus(zoomFactor / 100.0);
             RepositionControls();
@@ -1489,8 +1489,8 @@ namespace IXNEBEX.SyraLia {
         public bool ZoomMinus(double zoomFactor)
         {
             CRect rcClient = new CRect(this.ClientRectangle);
-            int n1 = ViewGeometry.GetBorderWidth();
-            CRect rcFree = CRect.FromLTRB(rcClient.Left + n1, rcClient.Top + n1, rcClient.Right - n1, rcClient.Bottom - n1);
+            int borderWidth = ViewGeometry.GetBorderWidth();
+            CRect rcFree = CRect.FromLTRB(rcClient.Left + borderWidth, rcClient.Top + borderWidth, rcClient.Right - borderWidth, rcClient.Bottom - borderWidth);
             Viewport.SetViewSize(rcFree.Width, rcFree.Height);
             bool b = Viewport.ZoomMinus(zoomFactor / 100.0);
             RepositionControls();
@@ -1504,8 +1504,8 @@ namespace IXNEBEX.SyraLia {
         public bool ZoomFit()
         {
             CRect rcClient = new CRect(this.ClientRectangle);
-            int n1 = ViewGeometry.GetBorderWidth();
-            CRect rcFree = CRect.FromLTRB(rcClient.Left + n1, rcClient.Top + n1, rcClient.Right - n1, rcClient.Bottom - n1);
+            int borderWidth = ViewGeometry.GetBorderWidth();
+            CRect rcFree = CRect.FromLTRB(rcClient.Left + borderWidth, rcClient.Top + borderWidth, rcClient.Right - borderWidth, rcClient.Bottom - borderWidth);
             Viewport.SetViewSize(rcFree.Width, rcFree.Height);
             bool b = Viewport.ZoomFit();
             RepositionControls();
@@ -1821,7 +1821,7 @@ namespace IXNEBEX.SyraLia {
             }
         }
 
-        // normal mouse move
+        // left button down
         void OnLButtonDown(MouseEventArgs e)
         {
             // The original coordinates are kept for the preview hit test. The clamped ones are
@@ -1860,11 +1860,9 @@ namespace IXNEBEX.SyraLia {
         /// </summary>
         void OnRButtonDown(MouseEventArgs e)
         {
-            int x = e.X, y = e.Y;
-            bool ret = CancelCurrentAction();
-            if (!ret)
+            if (!CancelCurrentAction())
             {
-                doPopup(new Point(x, y));
+                doPopup(e.Location);
             }
         }
 
@@ -2242,7 +2240,7 @@ namespace IXNEBEX.SyraLia {
         {
             // The caller's alignment temporarily replaces the control's own settings for this
             // print, then the old values are written back after drawing.
-            ixnebexStretch oldRect = fPicStretch;
+            ixnebexStretch oldStretch = fPicStretch;
             ixnebexPosition oldPos = fPicPosition;
             bool oldKeep = fPicKeepAspect;
 
@@ -2264,7 +2262,7 @@ namespace IXNEBEX.SyraLia {
                 insidePrinting = false;
                 dc.PageUnit = oldGraphicsUnit;
             }
-            fPicStretch = oldRect;
+            fPicStretch = oldStretch;
             fPicPosition = oldPos;
             fPicKeepAspect = oldKeep;
         }
@@ -2289,9 +2287,7 @@ namespace IXNEBEX.SyraLia {
 				if (!displayedPart) DrawPicContent(dc, rcDest, false, Rectangle.Empty /*sourceRect*/);
 				else
 				{
-					Rectangle spdp=SizePicDisplayedPart(false);
-					CRect srcRect =new CRect(spdp);
-					DrawPicContent(dc, rcDest, true, srcRect.ToRectangle() /*sourceRect*/);
+					DrawPicContent(dc, rcDest, true, SizePicDisplayedPart(false) /*sourceRect*/);
 				}
 			}
 			else if(fGradientDrawer.Style == ixnebexGradient.None)
@@ -2364,26 +2360,24 @@ namespace IXNEBEX.SyraLia {
         }
 
         /// <summary>
-        /// minus1 converts the visible region through HiMetric into the picture's own DPI. Without
+        /// toPictureDpi converts the visible region through HiMetric into the picture's own DPI. Without
         /// it, the region stays in the units the viewport returns. PrintPic uses false and the
         /// public overload uses true.
         /// </summary>
-        private Rectangle SizePicDisplayedPart(bool minus1)
+        private Rectangle SizePicDisplayedPart(bool toPictureDpi)
         {
             // assure immer aktuell
             UpdatePictureInfo();
-            Rectangle retRect;
             // zuerst den wirklich angezeigten teil
             CRect rcSource = CRect.Empty();
             CRect rcPattern = Viewport.GetVisibleImageRegion(ref rcSource);
             // muss noch auf originalgroesse umgerechnet werden
-            if (minus1)
+            if (toPictureDpi)
             {
                 rcPattern = UnitConverter.PixelToHiMetric(rcPattern);
                 rcPattern = UnitConverter.HiMetricToPixelEx(fPictureInfo.DpiX, fPictureInfo.DpiY, rcPattern);
             }
-            retRect = rcPattern.ToRectangle();
-            return retRect;
+            return rcPattern.ToRectangle();
         }
 
         public Size SizeZoomed()
@@ -2397,8 +2391,7 @@ namespace IXNEBEX.SyraLia {
             // bar values.
             int x = (int)(Viewport.HorizontalScroll - Viewport.MinScrollX());
             int y = (int)(Viewport.VerticalScroll - Viewport.MinScrollY());
-            Rectangle rcPattern = Rectangle.FromLTRB(x, y, x + Viewport.ViewSize.Width, y + Viewport.ViewSize.Height);
-            return rcPattern;
+            return Rectangle.FromLTRB(x, y, x + Viewport.ViewSize.Width, y + Viewport.ViewSize.Height);
         }
 
         /// <summary>
