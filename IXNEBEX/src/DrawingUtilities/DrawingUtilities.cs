@@ -135,44 +135,36 @@ namespace IXNEBEX.DrawingUtilities
 		/// formed in long so large inputs do not overflow before the division, and the result is
 		/// truncated toward zero.
 		/// </summary>
-		private static int PixelToTwipsValue(int twX, int twPerMW)
+		private static int PixelToTwipsValue(int pixels, int dpi)
 		{
-			int i = 0;
-			i = (int)((1440L * twX) / twPerMW);
-			return i;
+			return (int)((TwipsPerInch * (long)pixels) / dpi);
 		}
 
 		/// <summary>
 		/// Twips to pixels: tw * dpi / 1440, in long arithmetic. At 96 dpi, 150 twips gives 10 px,
 		/// and 14 twips truncates to 0.
 		/// </summary>
-		private static int TwipsToPixelValue(int twX, int twPerMW)
+		private static int TwipsToPixelValue(int twips, int dpi)
 		{
-			int i = 0;
-			i = (int)(((twPerMW) * ((long)twX)) / 1440L);
-			return i;
+			return (int)((dpi * (long)twips) / TwipsPerInch);
 		}
 
 		/// <summary>
 		/// Pixels to hundredths of a millimetre: px * 2540 / dpi. At 96 dpi, 96 px gives 2540. A
 		/// dpi of zero throws DivideByZeroException.
 		/// </summary>
-		private static int PixelToHiMetricValue(int pxX, int twPerMW)
+		private static int PixelToHiMetricValue(int pixels, int dpi)
 		{
-			int i = 0;
-			i = (int)Math.Round((decimal)(2540L * (long)pxX) / (twPerMW));
-			return i;
+			return (int)Math.Round((decimal)(HiMetricPerInch * (long)pixels) / dpi);
 		}
 
 		/// <summary>
 		/// Hundredths of a millimetre to pixels: hm * dpi / 2540. At 96 dpi, 2540 gives 96 px.
 		/// Both directions round to the nearest value, so a round trip gives the pixel size back.
 		/// </summary>
-		private static int HiMetricToPixelValue(int hmX, int hmPerMW)
+		private static int HiMetricToPixelValue(int hiMetric, int dpi)
 		{
-			int i = 0;
-			i = (int)Math.Round((decimal)((hmPerMW) * ((long)hmX)) / 2540L);
-			return i;
+			return (int)Math.Round((decimal)(dpi * (long)hiMetric) / HiMetricPerInch);
 		}
 
 		#endregion Static Einheitenumrechnung
@@ -520,7 +512,7 @@ namespace IXNEBEX.DrawingUtilities
 					muAs = Unit.Inch;
 					break;
 				case ixnebexGraphicsUnitEnum.Inch:
-					fac = 1440;
+					fac = TwipsPerInch;
 					muAs = Unit.Inch;
 					break;
 				case ixnebexGraphicsUnitEnum.Millimeter:
@@ -582,10 +574,9 @@ namespace IXNEBEX.DrawingUtilities
 				if (dc == null)
 				{
 					// Standard
-					IntPtr intPtrZero = new System.IntPtr();
 					// A zero handle gives a Graphics for the desktop. It is disposed right away
 					// because only its DPI is needed.
-					Graphics dcDef = Graphics.FromHwnd(intPtrZero);
+					Graphics dcDef = Graphics.FromHwnd(IntPtr.Zero);
 					mwX = (int)dcDef.DpiX;
 					mwY = (int)dcDef.DpiY;
 					dcDef.Dispose();
