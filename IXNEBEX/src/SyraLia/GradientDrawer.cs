@@ -139,22 +139,22 @@ namespace IXNEBEX.SyraLia
 		/// </summary>
 		public void RowAdd()
 		{
-			CheckRowsAndColums(columns, rows + 1);
+			CheckRowsAndColumns(columns, rows + 1);
 			CreatePointPlane(columns, rows + 1);
 		}
 		public void RowRemove()
 		{
-			CheckRowsAndColums(columns, rows - 1);
+			CheckRowsAndColumns(columns, rows - 1);
 			CreatePointPlane(columns, rows - 1);
 		}
 		public void ColAdd()
 		{
-			CheckRowsAndColums(columns + 1, rows);
+			CheckRowsAndColumns(columns + 1, rows);
 			CreatePointPlane(columns + 1, rows);
 		}
 		public void ColRemove()
 		{
-			CheckRowsAndColums(columns - 1, rows);
+			CheckRowsAndColumns(columns - 1, rows);
 			CreatePointPlane(columns - 1, rows);
 		}
 
@@ -162,13 +162,13 @@ namespace IXNEBEX.SyraLia
 		/// Both dimensions must stay within 2..5; two points per axis is the least that still gives
 		/// one gradient cell.
 		/// </summary>
-		private void CheckRowsAndColums(int width, int height)
+		private void CheckRowsAndColumns(int columnCount, int rowCount)
 		{
-			if (width < 2 || width > MAXCOL)
+			if (columnCount < 2 || columnCount > MAXCOL)
 			{
 				throw new PreviewException("Columns range from 2 to " + MAXCOL.ToString());
 			}
-			if (height < 2 || height > MAXROW)
+			if (rowCount < 2 || rowCount > MAXROW)
 			{
 				throw new PreviewException("Rows range from 2 to " + MAXROW.ToString());
 			}
@@ -261,7 +261,7 @@ namespace IXNEBEX.SyraLia
 			}
 			set
 			{
-				CheckRowsAndColums(value, rows);
+				CheckRowsAndColumns(value, rows);
 				CreatePointPlane(value, rows);
 			}
 		}
@@ -285,7 +285,7 @@ namespace IXNEBEX.SyraLia
 			}
 			set
 			{
-				CheckRowsAndColums(columns, value);
+				CheckRowsAndColumns(columns, value);
 				CreatePointPlane(columns, value);
 			}
 		}

@@ -382,8 +382,7 @@ namespace IXNEBEX.SyraLia
 		{
 			if (value is string)
 			{
-				// The split parts are not used. Any string yields a default GradientDrawer.
-				string[] v = ((string)value).Split((char[])new char[] { ',' });
+				// Any string yields a default GradientDrawer.
 				return new GradientDrawer();
 			}
 			return base.ConvertFrom(context, culture, value);
@@ -739,7 +738,7 @@ namespace IXNEBEX.SyraLia
 			{
 				// Returns a copy of the struct, so callers must assign the item back through the
 				// indexer for changes to persist.
-				return (PointCol)points[index];
+				return points[index];
 			}
 			set
 			{

@@ -45,10 +45,10 @@ namespace IXNEBEX.SyraLia
 			double fldY1 = rcInside.Bottom;
 			double fX = (rcInside.Width < 0) ? -1.0 : 1.0;
 			double fY = (rcInside.Height < 0) ? -1.0 : 1.0;
-			double fldWidth = (double)rcInside.Width;
-			double fldHeight = (double)rcInside.Height;
-			double fldAreaWidth = (double)rcArea.Width;
-			double fldAreaHeight = (double)rcArea.Height;
+			double fldWidth = rcInside.Width;
+			double fldHeight = rcInside.Height;
+			double fldAreaWidth = rcArea.Width;
+			double fldAreaHeight = rcArea.Height;
 			// relation of the selected range to the area
 			double factorX = fldWidth / fldAreaWidth;
 			double factorY = fldHeight / fldAreaHeight;
@@ -204,11 +204,10 @@ namespace IXNEBEX.SyraLia
 		//------------------------------------------------------------------------------------------------------
 		public CRect GetInnerRect(CRect rc)
 		{
-			int b = GetBorderWidth();
-			int s = GetScrollWidth();
-			int s1 = GetScrollHeight();
-			CRect rcIn = CRect.FromLTRB(rc.Left + b, rc.Top + b, rc.Right - b - s, rc.Bottom - b - s1);
-			return rcIn;
+			int borderWidth = GetBorderWidth();
+			int scrollWidth = GetScrollWidth();
+			int scrollHeight = GetScrollHeight();
+			return CRect.FromLTRB(rc.Left + borderWidth, rc.Top + borderWidth, rc.Right - borderWidth - scrollWidth, rc.Bottom - borderWidth - scrollHeight);
 		}
 		//------------------------------------------------------------------------------------------------------
 		public CRect GetRightStrip(CRect rc)
