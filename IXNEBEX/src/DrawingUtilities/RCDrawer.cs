@@ -54,18 +54,18 @@ namespace IXNEBEX.DrawingUtilities
 				cachedImage = new Bitmap(rcI.Width, rcI.Height, dc);
 			}
 
-			Graphics dcSrc = Graphics.FromImage(cachedImage);
+			Graphics dcBitmap = Graphics.FromImage(cachedImage);
 
-			IntPtr dcs = dc.GetHdc();
-			IntPtr pd = dcSrc.GetHdc();
+			IntPtr hdcScreen = dc.GetHdc();
+			IntPtr hdcBitmap = dcBitmap.GetHdc();
 
 			// Copies from rcI's position on the screen DC to the bitmap's origin.
-			BitBlt(pd, 0, 0, rcI.Width, rcI.Height, dcs, rcI.Left, rcI.Top, 13369376); // SRCCOPY
+			BitBlt(hdcBitmap, 0, 0, rcI.Width, rcI.Height, hdcScreen, rcI.Left, rcI.Top, 13369376); // SRCCOPY
 
-			// Both HDCs must be released before dcSrc is disposed or the Graphics is used again.
-			dc.ReleaseHdc(dcs);
-			dcSrc.ReleaseHdc(pd);
-			dcSrc.Dispose();
+			// Both HDCs must be released before dcBitmap is disposed or the Graphics is used again.
+			dc.ReleaseHdc(hdcScreen);
+			dcBitmap.ReleaseHdc(hdcBitmap);
+			dcBitmap.Dispose();
 
 			// A successful capture ends the invalidated state that Invalidate sets.
 			isInvalidated = false;
@@ -154,7 +154,7 @@ namespace IXNEBEX.DrawingUtilities
 			base.CaptureScreen(dc, rcI);
 		}
 		// repaints the cached image into rcI, then outlines the selection
-		public void CaptureScreen2(System.Drawing.Graphics dc, Rectangle rcI, Rectangle selection)
+		public void RepaintWithOutline(System.Drawing.Graphics dc, Rectangle rcI, Rectangle selection)
 		{
 			RepaintDtOnDc(dc, rcI);
 			DrawOutline(dc, selection);

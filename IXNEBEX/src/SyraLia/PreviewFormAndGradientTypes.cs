@@ -29,7 +29,7 @@ namespace IXNEBEX.SyraLia
 		/// <summary>
 		/// Klasse für die Zeichenoperationen im Preview
 		/// </summary>
-		private PenRectanglePainter m_cursorPosData = null;
+		private PenRectanglePainter m_selectionPainter = null;
 		#endregion privat Member
 
 		/// <summary>
@@ -186,15 +186,15 @@ namespace IXNEBEX.SyraLia
 			}
 
 			m_showPreview = true;
-			if (m_cursorPosData == null)
+			if (m_selectionPainter == null)
 			{
-				m_cursorPosData = new PenRectanglePainter();
-				m_cursorPosData.Color = Color.White;
-				m_cursorPosData.Width = 2;
-				m_cursorPosData.DashStyle = DashStyle.Dash;
+				m_selectionPainter = new PenRectanglePainter();
+				m_selectionPainter.Color = Color.White;
+				m_selectionPainter.Width = 2;
+				m_selectionPainter.DashStyle = DashStyle.Dash;
 				// The painter is created once, on the first paint, and captures the form's
 				// contents for later rectangle drawing.
-				m_cursorPosData.CaptureScreen(dc, Rectangle.FromLTRB(0, 0, this.Size.Width,
+				m_selectionPainter.CaptureScreen(dc, Rectangle.FromLTRB(0, 0, this.Size.Width,
 					this.Size.Height));
 			}
 
@@ -290,8 +290,8 @@ namespace IXNEBEX.SyraLia
 
 			// The Graphics is created per move and disposed at the end of the handler.
 			Graphics gfx = CreateGraphics();
-			if (m_cursorPosData != null)
-				m_cursorPosData.CaptureScreen2(gfx,
+			if (m_selectionPainter != null)
+				m_selectionPainter.RepaintWithOutline(gfx,
 					Rectangle.FromLTRB(0, 0, Size.Width, Size.Height),
 					Rectangle.FromLTRB(x - selectWidth / 2, y - selectHeight / 2,
 					x + selectWidth / 2, y + selectHeight / 2));
