@@ -50,7 +50,7 @@ namespace Informant.ZalraRia.Core
 				{
 					return; // the listener was stopped
 				}
-				var relay = Relay(client);
+				_ = Relay(client);
 			}
 		}
 
