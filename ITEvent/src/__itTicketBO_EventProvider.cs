@@ -374,10 +374,8 @@ namespace ITEvent
                 Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint != null)
                 {
-                    int count = m_aEventSinkHelpers.Count;
-                    for (int k = 0; k < count; k++)
+                    foreach (__itTicketBO_SinkHelper helper in m_aEventSinkHelpers)
                     {
-                        __itTicketBO_SinkHelper helper = (__itTicketBO_SinkHelper)m_aEventSinkHelpers[k];
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
