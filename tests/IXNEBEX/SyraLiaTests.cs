@@ -181,10 +181,12 @@ namespace Tests.IXNEBEX
 		}
 
 		// With both bars shown, a left press on the square where they meet opens the preview window;
-		// moving in it moves the view, releasing closes it.
+		// moving in it moves the view to the point under the mouse, releasing closes it.
 		[Fact]
 		public void PreviewWindowMovesTheViewUntilReleased()
 		{
+			// a view narrower than the picture's shape
+			form.ClientSize = new Size(300, 480);
 			c.ZoomFactor = 1600;
 			c.ScrollLeftTop();
 			c.Drag(c.Width - 2, c.Height - 2, c.Width - 2, c.Height - 2);
@@ -196,6 +198,10 @@ namespace Tests.IXNEBEX
 			mouse("OnMouseMove");
 			Rectangle moved = c.SizeZoomedDisplayedPart();
 			Assert.True(moved.X > 0 && moved.Y > 0);
+			// the preview's centre is the picture's: the view is centred on it, to a preview pixel
+			Size zoomed = c.SizeZoomed(), pixel = new Size(zoomed.Width / preview.ClientSize.Width, zoomed.Height / preview.ClientSize.Height);
+			Assert.InRange(moved.X + moved.Width / 2 - zoomed.Width / 2, -pixel.Width, pixel.Width);
+			Assert.InRange(moved.Y + moved.Height / 2 - zoomed.Height / 2, -pixel.Height, pixel.Height);
 			mouse("OnMouseUp");
 			Assert.False(preview.Visible);
 			Assert.Equal(moved, c.SizeZoomedDisplayedPart());
